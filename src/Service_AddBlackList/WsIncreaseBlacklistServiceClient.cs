@@ -1,0 +1,46 @@
+namespace VALLERO.Service_AddBlackList {
+    
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class WsIncreaseBlacklistServiceClient : System.ServiceModel.ClientBase<IWsIncreaseBlacklistService>, IWsIncreaseBlacklistService {
+        
+        /// <remarks/>
+        public WsIncreaseBlacklistServiceClient() {
+        }
+        
+        /// <remarks/>
+        public WsIncreaseBlacklistServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        /// <remarks/>
+        public WsIncreaseBlacklistServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        /// <remarks/>
+        public WsIncreaseBlacklistServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        /// <remarks/>
+        public WsIncreaseBlacklistServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        increaseBlacklistResponse IWsIncreaseBlacklistService.increaseBlacklist(increaseBlacklist request) {
+            return base.Channel.increaseBlacklist(request);
+        }
+        
+        public string increaseBlacklist(string param) {
+            increaseBlacklist inValue = new increaseBlacklist();
+            inValue.Body = new increaseBlacklistBody();
+            inValue.Body.param = param;
+            increaseBlacklistResponse retVal = ((IWsIncreaseBlacklistService)(this)).increaseBlacklist(inValue);
+            return retVal.Body.@return;
+        }
+    }
+}

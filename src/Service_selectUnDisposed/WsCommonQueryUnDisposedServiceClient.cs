@@ -1,0 +1,39 @@
+namespace VALLERO.Service_selectUnDisposed {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class WsCommonQueryUnDisposedServiceClient : System.ServiceModel.ClientBase<VALLERO.Service_selectUnDisposed.IWsCommonQueryUnDisposedService>, VALLERO.Service_selectUnDisposed.IWsCommonQueryUnDisposedService {
+        public WsCommonQueryUnDisposedServiceClient() {
+        }
+        
+        public WsCommonQueryUnDisposedServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public WsCommonQueryUnDisposedServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public WsCommonQueryUnDisposedServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public WsCommonQueryUnDisposedServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        VALLERO.Service_selectUnDisposed.selectUnDisposedResponse VALLERO.Service_selectUnDisposed.IWsCommonQueryUnDisposedService.selectUnDisposed(VALLERO.Service_selectUnDisposed.selectUnDisposed request) {
+            return base.Channel.selectUnDisposed(request);
+        }
+        
+        public string selectUnDisposed(string param) {
+            VALLERO.Service_selectUnDisposed.selectUnDisposed inValue = new VALLERO.Service_selectUnDisposed.selectUnDisposed();
+            inValue.Body = new VALLERO.Service_selectUnDisposed.selectUnDisposedBody();
+            inValue.Body.param = param;
+            VALLERO.Service_selectUnDisposed.selectUnDisposedResponse retVal = ((VALLERO.Service_selectUnDisposed.IWsCommonQueryUnDisposedService)(this)).selectUnDisposed(inValue);
+            return retVal.Body.@return;
+        }
+    }
+}

@@ -1,0 +1,43 @@
+namespace VALLERO.Service_speakerQuery {
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public class WsRSSperakerQueryServiceClient : System.ServiceModel.ClientBase<VALLERO.Service_speakerQuery.IWsRSSperakerQueryService>, VALLERO.Service_speakerQuery.IWsRSSperakerQueryService {
+        
+        /// <summary>
+        /// 实现 WsRSSperakerQueryService 的测试客户端类。
+        /// </summary>
+        public WsRSSperakerQueryServiceClient() {
+        }
+        
+        public WsRSSperakerQueryServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public WsRSSperakerQueryServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public WsRSSperakerQueryServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public WsRSSperakerQueryServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        VALLERO.Service_speakerQuery.speakerQueryResponse VALLERO.Service_speakerQuery.IWsRSSperakerQueryService.speakerQuery(VALLERO.Service_speakerQuery.speakerQuery request) {
+            return base.Channel.speakerQuery(request);
+        }
+        
+        public string speakerQuery(string param) {
+            VALLERO.Service_speakerQuery.speakerQuery inValue = new VALLERO.Service_speakerQuery.speakerQuery();
+            inValue.Body = new VALLERO.Service_speakerQuery.speakerQueryBody();
+            inValue.Body.param = param;
+            VALLERO.Service_speakerQuery.speakerQueryResponse retVal = ((VALLERO.Service_speakerQuery.IWsRSSperakerQueryService)(this)).speakerQuery(inValue);
+            return retVal.Body.@return;
+        }
+    }
+}

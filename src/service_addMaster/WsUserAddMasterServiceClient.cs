@@ -1,0 +1,46 @@
+namespace VALLERO.service_addMaster {
+    
+    
+    /// <remarks/>
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class WsUserAddMasterServiceClient : System.ServiceModel.ClientBase<IWsUserAddMasterService>, IWsUserAddMasterService {
+        
+        /// <remarks/>
+        public WsUserAddMasterServiceClient() {
+        }
+        
+        /// <remarks/>
+        public WsUserAddMasterServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        /// <remarks/>
+        public WsUserAddMasterServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        /// <remarks/>
+        public WsUserAddMasterServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        /// <remarks/>
+        public WsUserAddMasterServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        addMasterResponse IWsUserAddMasterService.addMaster(addMaster request) {
+            return base.Channel.addMaster(request);
+        }
+        
+        public string addMaster(string param) {
+            addMaster inValue = new addMaster();
+            inValue.Body = new addMasterBody();
+            inValue.Body.param = param;
+            addMasterResponse retVal = ((IWsUserAddMasterService)(this)).addMaster(inValue);
+            return retVal.Body.@return;
+        }
+    }
+}

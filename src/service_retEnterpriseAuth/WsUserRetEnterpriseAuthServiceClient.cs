@@ -1,0 +1,38 @@
+namespace VALLERO.service_retEnterpriseAuth {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    public class WsUserRetEnterpriseAuthServiceClient : System.ServiceModel.ClientBase<IWsUserRetEnterpriseAuthService>, IWsUserRetEnterpriseAuthService {
+        
+        public WsUserRetEnterpriseAuthServiceClient() {
+        }
+        
+        public WsUserRetEnterpriseAuthServiceClient(string endpointConfigurationName) : 
+                base(endpointConfigurationName) {
+        }
+        
+        public WsUserRetEnterpriseAuthServiceClient(string endpointConfigurationName, string remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public WsUserRetEnterpriseAuthServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(endpointConfigurationName, remoteAddress) {
+        }
+        
+        public WsUserRetEnterpriseAuthServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
+                base(binding, remoteAddress) {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        retEnterpriseAuthResponse IWsUserRetEnterpriseAuthService.retEnterpriseAuth(retEnterpriseAuth request) {
+            return base.Channel.retEnterpriseAuth(request);
+        }
+        
+        public string retEnterpriseAuth(string param) {
+            retEnterpriseAuth inValue = new retEnterpriseAuth();
+            inValue.Body = new retEnterpriseAuthBody();
+            inValue.Body.param = param;
+            retEnterpriseAuthResponse retVal = ((IWsUserRetEnterpriseAuthService)(this)).retEnterpriseAuth(inValue);
+            return retVal.Body.@return;
+        }
+    }
+}
