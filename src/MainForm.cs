@@ -17,7 +17,6 @@ using System.Timers;
 using System.Web;
 using System.Web.Services;
 using System.Windows.Forms;
-using VALLERO.LivingModel;
 using Newtonsoft.Json.Linq;
 using Sashulin;
 
@@ -2409,7 +2408,7 @@ namespace VALLERO
                 StringBuilder filepath = new StringBuilder(128);
                 filepath.Append(VideoUrl);
                 // The second argument is 1024 * 128 = 131072.
-                int ret = Interface.UIPlayerSetFile(player, 1024 * 128, filepath);
+                bool ret = Interface.UIPlayerSetFile(player, 1024 * 128, filepath);
                 t.Enabled = true;
                 long total_time = Interface.UIPlayerGetTotalTimes(player);//获取总时间
                 trackBar1.Value = 0;

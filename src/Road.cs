@@ -1,47 +1,30 @@
-using cwbcOTSservices;
 using VALLERO.Service_agreement;
 using VALLERO.Service_audit;
 using VALLERO.Service_banner;
 using VALLERO.Service_compereExit;
 using VALLERO.Service_compereInto;
 using VALLERO.Service_createRoadShow;
-using VALLERO.Service_fclick;
 using VALLERO.Service_generateReport;
-using VALLERO.Service_guanlian;
-using VALLERO.Service_guanzhu;
 using VALLERO.Service_informAgainst;
 using VALLERO.Service_insertInvestIntent;
 using VALLERO.Service_insertQuestion;
 using VALLERO.Service_investIntentToMe;
 using VALLERO.Service_joinVideo;
-using VALLERO.Service_moreHuifang;
 using VALLERO.Service_moreInvestIntent;
 using VALLERO.Service_moreInvestIntentToMe;
 using VALLERO.Service_moreJoinVideo;
-using VALLERO.Service_moreModels;
-using VALLERO.Service_moreNotice;
 using VALLERO.Service_moreStartRs;
-using VALLERO.Service_personInvestVideo;
-using VALLERO.Service_personLink;
-using VALLERO.Service_personPrivacy;
-using VALLERO.Service_personRoadShow;
 using VALLERO.Service_praiseAmount;
-using VALLERO.Service_queryBackStage;
-using VALLERO.Service_queryGzVideo;
-using VALLERO.Service_queryHomePage;
 using VALLERO.Service_queryInvestIntent;
 using VALLERO.Service_queryJoined;
 using VALLERO.Service_queryRoadShow;
 using VALLERO.Service_queryStartRoadShow;
-using VALLERO.Service_savaStartRs;
 using VALLERO.Service_selectComplainDatails;
 using VALLERO.Service_selectComplainList;
 using VALLERO.Service_selectCompere;
 using VALLERO.Service_selectHomePageData;
 using VALLERO.Service_selectInvest;
 using VALLERO.Service_selectMeetPersonNum;
-using VALLERO.Service_selectMineCompere;
-using VALLERO.Service_selectMineSperaker;
 using VALLERO.Service_selectMoreHomePageData;
 using VALLERO.Service_selectOwnQuestion;
 using VALLERO.Service_selectQuestion;
@@ -58,13 +41,9 @@ using VALLERO.Service_sendData;
 using VALLERO.Service_selectComplainList;
 using VALLERO.Service_selectComplainDatails;
 using VALLERO.Service_informAgainst;
-using VALLERO.Service_guanzhu;
-using VALLERO.Service_fclick;
-using VALLERO.Service_queryHomePage;
 
 
 
-using cwber;
 namespace VALLERO
 {
     /// <summary>

@@ -39,6 +39,50 @@ namespace VALLERO.Service_queryJoined {
             return retVal.Body.@return;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws/", ConfigurationName="Service_queryJoined.IWsRSQueryJoinedService")]
+    public interface IWsRSQueryJoinedService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        queryJoinedResponse queryJoined(queryJoined request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class queryJoined {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="queryJoined", Namespace="http://ws/", Order=0)]
+        public queryJoinedBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class queryJoinedBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string param;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class queryJoinedResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="queryJoinedResponse", Namespace="http://ws/", Order=0)]
+        public queryJoinedResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class queryJoinedResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
 }
 namespace VALLERO.Service_queryInvestIntent {
     
@@ -78,6 +122,50 @@ namespace VALLERO.Service_queryInvestIntent {
             queryInvestIntentResponse retVal = ((IWsRSQueryInvestIntentService)(this)).queryInvestIntent(inValue);
             return retVal.Body.@return;
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws/", ConfigurationName="Service_queryInvestIntent.IWsRSQueryInvestIntentService")]
+    public interface IWsRSQueryInvestIntentService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        queryInvestIntentResponse queryInvestIntent(queryInvestIntent request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class queryInvestIntent {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="queryInvestIntent", Namespace="http://ws/", Order=0)]
+        public queryInvestIntentBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class queryInvestIntentBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string param;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class queryInvestIntentResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="queryInvestIntentResponse", Namespace="http://ws/", Order=0)]
+        public queryInvestIntentResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class queryInvestIntentResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
     }
 }
 namespace VALLERO.service_queryCompereAuth {
@@ -119,6 +207,50 @@ namespace VALLERO.service_queryCompereAuth {
             return retVal.Body.@return;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws/", ConfigurationName="service_queryCompereAuth.IWsUserQueryCompereAuthService")]
+    public interface IWsUserQueryCompereAuthService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        queryCompereAuthResponse queryCompereAuth(queryCompereAuth request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class queryCompereAuth {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="queryCompereAuth", Namespace="http://ws/", Order=0)]
+        public queryCompereAuthBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class queryCompereAuthBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string param;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class queryCompereAuthResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="queryCompereAuthResponse", Namespace="http://ws/", Order=0)]
+        public queryCompereAuthResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class queryCompereAuthResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
 }
 namespace VALLERO.service_queryAuthUser {
     
@@ -158,6 +290,50 @@ namespace VALLERO.service_queryAuthUser {
             queryAuthUserResponse retVal = ((IWsUserQueryAuthUserService)(this)).queryAuthUser(inValue);
             return retVal.Body.@return;
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws/", ConfigurationName="service_queryAuthUser.IWsUserQueryAuthUserService")]
+    public interface IWsUserQueryAuthUserService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        queryAuthUserResponse queryAuthUser(queryAuthUser request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class queryAuthUser {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="queryAuthUser", Namespace="http://ws/", Order=0)]
+        public queryAuthUserBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class queryAuthUserBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string param;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class queryAuthUserResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="queryAuthUserResponse", Namespace="http://ws/", Order=0)]
+        public queryAuthUserResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class queryAuthUserResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
     }
 }
 namespace VALLERO.Service_praiseAmount {
@@ -199,6 +375,50 @@ namespace VALLERO.Service_praiseAmount {
             return retVal.Body.@return;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws/", ConfigurationName="Service_praiseAmount.IWsRSPraiseAmountService")]
+    public interface IWsRSPraiseAmountService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        praiseAmountResponse praiseAmount(praiseAmount request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class praiseAmount {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="praiseAmount", Namespace="http://ws/", Order=0)]
+        public praiseAmountBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class praiseAmountBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string param;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class praiseAmountResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="praiseAmountResponse", Namespace="http://ws/", Order=0)]
+        public praiseAmountResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class praiseAmountResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
 }
 namespace VALLERO.service_pictUpload {
     
@@ -239,6 +459,50 @@ namespace VALLERO.service_pictUpload {
             return retVal.Body.@return;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws/", ConfigurationName="service_pictUpload.IWsUserPictUploadService")]
+    public interface IWsUserPictUploadService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        pictUploadResponse pictUpload(pictUpload request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class pictUpload {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="pictUpload", Namespace="http://ws/", Order=0)]
+        public pictUploadBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class pictUploadBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string param;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class pictUploadResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="pictUploadResponse", Namespace="http://ws/", Order=0)]
+        public pictUploadResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class pictUploadResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
 }
 namespace VALLERO.service_organAuth {
     
@@ -278,6 +542,50 @@ namespace VALLERO.service_organAuth {
             organAuthResponse retVal = ((IWsUserOrganAuthService)(this)).organAuth(inValue);
             return retVal.Body.@return;
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws/", ConfigurationName="service_organAuth.IWsUserOrganAuthService")]
+    public interface IWsUserOrganAuthService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        organAuthResponse organAuth(organAuth request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class organAuth {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="organAuth", Namespace="http://ws/", Order=0)]
+        public organAuthBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class organAuthBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string param;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class organAuthResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="organAuthResponse", Namespace="http://ws/", Order=0)]
+        public organAuthResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class organAuthResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
     }
 }
 #pragma warning restore 1591

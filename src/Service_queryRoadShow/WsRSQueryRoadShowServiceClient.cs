@@ -35,4 +35,48 @@ namespace VALLERO.Service_queryRoadShow {
             return retVal.Body.@return;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws/", ConfigurationName="Service_queryRoadShow.IWsRSQueryRoadShowService")]
+    public interface IWsRSQueryRoadShowService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        queryRoadShowResponse queryRoadShow(queryRoadShow request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class queryRoadShow {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="queryRoadShow", Namespace="http://ws/", Order=0)]
+        public queryRoadShowBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class queryRoadShowBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string param;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class queryRoadShowResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="queryRoadShowResponse", Namespace="http://ws/", Order=0)]
+        public queryRoadShowResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class queryRoadShowResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
 }

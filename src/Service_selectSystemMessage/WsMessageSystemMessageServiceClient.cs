@@ -36,4 +36,48 @@ namespace VALLERO.Service_selectSystemMessage {
             return retVal.Body.@return;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws/", ConfigurationName="Service_selectSystemMessage.IWsMessageSystemMessageService")]
+    public interface IWsMessageSystemMessageService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        selectSystemMessageResponse selectSystemMessage(selectSystemMessage request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class selectSystemMessage {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="selectSystemMessage", Namespace="http://ws/", Order=0)]
+        public selectSystemMessageBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class selectSystemMessageBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string param;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class selectSystemMessageResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="selectSystemMessageResponse", Namespace="http://ws/", Order=0)]
+        public selectSystemMessageResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class selectSystemMessageResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
 }

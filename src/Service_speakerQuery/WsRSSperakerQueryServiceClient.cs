@@ -40,4 +40,48 @@ namespace VALLERO.Service_speakerQuery {
             return retVal.Body.@return;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws/", ConfigurationName="Service_speakerQuery.IWsRSSperakerQueryService")]
+    public interface IWsRSSperakerQueryService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        speakerQueryResponse speakerQuery(speakerQuery request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class speakerQuery {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="speakerQuery", Namespace="http://ws/", Order=0)]
+        public speakerQueryBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class speakerQueryBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string param;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class speakerQueryResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="speakerQueryResponse", Namespace="http://ws/", Order=0)]
+        public speakerQueryResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class speakerQueryResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
 }

@@ -35,4 +35,48 @@ namespace VALLERO.service_queryMaster {
             return retVal.Body.@return;
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://ws/", ConfigurationName="service_queryMaster.IWsUserQueryMasterService")]
+    public interface IWsUserQueryMasterService {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
+        queryMasterResponse queryMaster(queryMaster request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class queryMaster {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="queryMaster", Namespace="http://ws/", Order=0)]
+        public queryMasterBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class queryMasterBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string param;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public partial class queryMasterResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="queryMasterResponse", Namespace="http://ws/", Order=0)]
+        public queryMasterResponseBody Body;
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="")]
+    public partial class queryMasterResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string @return;
+    }
 }
