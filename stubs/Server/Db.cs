@@ -22,6 +22,19 @@ namespace VALLERO.Server
         /// <summary>SMS codes by phone number and action type.</summary>
         public static readonly Dictionary<string, string> Codes = new Dictionary<string, string>();
 
+        /// <summary>
+        /// Roadshows (RoadMethod's services) and lives (LivingMethod's) by roadvideoId, with the
+        /// field spellings of the client's models. A roadshow's rsAudit is "0" while it waits for
+        /// audit, "1" once approved and "2" when refused. A video taken down by masterOper is removed.
+        /// </summary>
+        public static readonly Dictionary<string, JObject> Roadshows = new Dictionary<string, JObject>();
+        public static readonly Dictionary<string, JObject> Lives = new Dictionary<string, JObject>();
+        /// <summary>
+        /// Complaints against roadshows (informAgainst) and lives (reportPlay): complaintId,
+        /// roadvideoId, videoName, reason, uId, auname, date, handled ("0" or "1").
+        /// </summary>
+        public static readonly List<JObject> Complaints = new List<JObject>();
+
         public static string NextId()
         {
             return (++lastId).ToString();
