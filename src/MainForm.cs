@@ -4892,7 +4892,7 @@ namespace VALLERO
                 rep = WorkMethod.insertMeet(uinfo.userAccount, projectID, workName, workIntroduce, workTime, document, documentName, workInfo, fileSuffix);
             });
 
-            if (rep.code != "200")
+            if (rep.code == "200")
             {
                 MessageBox.Show(this, rep.message);
                 return CommonMethod.ObjectToJson(rep.success_response_data);
