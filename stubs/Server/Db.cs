@@ -52,7 +52,7 @@ namespace VALLERO.Server
 
         public static void AddSuperAdmin(string loginName, string pwd)
         {
-            Admins.Add(new JObject { ["ID"] = NextId(), ["LoginName"] = loginName, ["PWD"] = pwd, ["userAccount"] = loginName, ["accountStatue"] = "100", ["masterToken"] = NewToken() });
+            Admins.Add(new JObject { ["ID"] = loginName, ["LoginName"] = loginName, ["PWD"] = pwd, ["userAccount"] = loginName, ["accountStatue"] = "100", ["masterToken"] = NewToken() });
         }
 
         /// <summary>A string value of the request, "" when it is missing.</summary>

@@ -1,15 +1,11 @@
 // Stand-in for the platform's SOAP back end (see README.md): profile services. The profile lives
 // in the user's record (Db.Users), which retUser and retState answer whole.
-using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
 
 namespace VALLERO.Server
 {
     static class Profile
     {
-        /// <summary>Feedback: userAccount, content, date.</summary>
-        static readonly List<JObject> suggestions = new List<JObject>();
-
         /// <summary>Copies the keys of the request into the user's record; with no keys answers the record.</summary>
         static JObject Update(JObject q, string message, params string[] keys)
         {
@@ -56,7 +52,8 @@ namespace VALLERO.Server
         [Op("WsUserUserSuggestService", "userSuggest")]
         static JObject UserSuggest(JObject q)
         {
-            suggestions.Add(new JObject { ["userAccount"] = q.S("userAccount"), ["content"] = q.S("content"), ["date"] = Db.Now() });
+            JObject u = Db.User(q.S("userAccount"));
+            Db.Suggestions.Add(new JObject { ["userAccount"] = q.S("userAccount"), ["username"] = u == null ? "" : u.S("nickname"), ["suggestDate"] = Db.Now(), ["suggestContent"] = q.S("content") });
             return Reply.Ok(null, "感谢您的反馈");
         }
     }
