@@ -59,13 +59,17 @@ namespace VALLERO.Server
 
         void OnContext(IAsyncResult ar)
         {
-            HttpListenerContext ctx;
+            HttpListenerContext ctx = null;
             try { ctx = listener.EndGetContext(ar); }
-            catch (Exception) { return; }
+            catch (Exception ex) { Console.WriteLine(ex.Message); }
             listener.BeginGetContext(OnContext, null);
-            try { Handle(ctx); }
+            if (ctx == null) return;
+            try
+            {
+                Handle(ctx);
+                ctx.Response.Close();
+            }
             catch (Exception ex) { Console.WriteLine(ex); }
-            finally { ctx.Response.Close(); }
         }
 
         void Handle(HttpListenerContext ctx)
