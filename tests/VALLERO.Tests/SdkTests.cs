@@ -1,0 +1,109 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace VALLERO.Tests
+{
+    /// <summary>
+    /// The panels and the SDK calls against the Win_SDK stand-in (stubs/Win_SDK).
+    /// </summary>
+    public class SdkTests
+    {
+        /// <summary>
+        /// A client registered the way MainForm registers, answering ACKs on the SDK's thread.
+        /// </summary>
+        class Client
+        {
+            readonly ConcurrentQueue<string> acks = new ConcurrentQueue<string>();
+            readonly Interface.CSCallback_ACK ack;
+            readonly Interface.CSCallback_ForwardMsg forward;
+            public readonly string Id;
+
+            public Client(ConcurrentQueue<string> forwards, string sid)
+            {
+                ack = (ip, type, p1, p2) => acks.Enqueue(type + " " + p2);
+                forward = (c, r, m) => forwards.Enqueue(c + " " + r + " " + m);
+                Interface.CShape_UIRegist(new StringBuilder("127.0.0.1"), Global.VideoPort, new StringBuilder(""), ack, forward);
+                Id = Next("1 ");
+                Interface.CShape_UISDKCreate(new StringBuilder(Id), new StringBuilder(sid));
+                Assert.Equal(sid, Next("3 "));
+            }
+
+            public string Next(string type)
+            {
+                string s = "";
+                Wait(() => acks.TryDequeue(out s) && s.StartsWith(type));
+                return s.Substring(type.Length);
+            }
+        }
+
+        /// <summary>
+        /// Pumps the UI thread while waiting: the panels' ACK handlers Invoke onto it, and the SDK's
+        /// one thread answers nothing else meanwhile.
+        /// </summary>
+        static void Wait(Func<bool> done)
+        {
+            bool ok = false;
+            for (int i = 0; i < 1000 && !(ok = done()); i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Assert.True(ok);
+        }
+
+        [Fact]
+        public void DesktopSharePublishesAndIsPlayedByAViewer()
+        {
+            using (var form = new Form())
+            {
+                var p2 = new MyPanel(1, "myPPT");
+                var p3 = new pptPanel();
+                form.Controls.Add(p2);
+                form.Controls.Add(p3);
+                form.Show();
+                p2.Hide();
+                p3.Hide();
+
+                p2.SDKCreate("", 1);
+                Wait(() => p2.Visible);
+                Assert.True(p2.IsCreate);
+                Assert.Equal(new Size(320, 180), p2.Size);
+
+                var viewer = new Client(new ConcurrentQueue<string>(), p2.m_SessionID);
+                var list = (List<msg>)CommonMethod.JsonToObject(viewer.Next("2 "), new List<msg>());
+                Assert.Equal("myPPT", list.Find(m => m.ClientID == p2.m_ClientID).UserDefMsg);
+
+                p3.SDKCreate(p2.m_SessionID, p2.m_ClientID);
+                Wait(() => p3.Size == new Size(320, 180));
+                Assert.Equal(p2.m_SessionID, p3.m_SessionID);
+
+                p3.SDKDestroy();
+                p2.SDKDestroy();
+                Assert.Equal("[]", viewer.Next("2 "));
+            }
+        }
+
+        [Fact]
+        public void ForwardedMessageReachesTheAddressedClientsAsHex()
+        {
+            var got = new ConcurrentQueue<string>();
+            var a = new Client(got, "777001");
+            var b = new Client(got, "777001");
+            var c = new Client(got, "777001");
+
+            Interface.CShape_UISDKForwardUserMsg(new StringBuilder(a.Id), new StringBuilder(b.Id), new StringBuilder("ToCom"));
+            Interface.CShape_UISDKForwardUserMsg(new StringBuilder(a.Id), new StringBuilder("0"), new StringBuilder("speakerOut"));
+            Wait(() => got.Count >= 3);
+            Assert.Equal(new[] {
+                b.Id + " " + a.Id + " 546f436f6d",
+                b.Id + " " + a.Id + " 737065616b65724f7574",
+                c.Id + " " + a.Id + " 737065616b65724f7574" }, got.ToArray());
+        }
+    }
+}
