@@ -72,7 +72,7 @@ namespace Sashulin
         private void AddLine(string line)
         {
             if (InvokeRequired)
-                BeginInvoke(new Action<string>(Show), line);
+                BeginInvoke(new Action<string>(AddLine), line);
             else
                 log.Items.Add(line);
         }
