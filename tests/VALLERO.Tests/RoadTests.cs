@@ -15,7 +15,7 @@ namespace VALLERO.Tests
         readonly RoadMethod rm = new RoadMethod();
 
         /// <summary>A new user of the store, with one certification approved.</summary>
-        static string NewUser(string authSort)
+        internal static string NewUser(string authSort)
         {
             JObject u = Db.AddUser("1370000" + (++phone).ToString("0000"), "pwd123");
             u["nickname"] = "用户" + phone;
@@ -30,7 +30,7 @@ namespace VALLERO.Tests
                 .success_response_data.roadvideoId;
         }
 
-        string Approved(string owner, string title, string sort = "")
+        internal string Approved(string owner, string title, string sort = "")
         {
             string id = Create(owner, NewUser("主持人认证"), title, sort);
             Assert.Equal("审核通过", rm.auditRoadShow("admin", id, "1").message);
