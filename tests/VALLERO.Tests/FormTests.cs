@@ -18,9 +18,12 @@ namespace VALLERO.Tests
         /// </summary>
         public FormTests()
         {
-            string icon = Path.Combine(Application.StartupPath, "favicon.ico");
-            if (!File.Exists(icon))
-                File.Copy("favicon.ico", icon);
+            WindowThread.Run(() =>
+            {
+                string icon = Path.Combine(Application.StartupPath, "favicon.ico");
+                if (!File.Exists(icon))
+                    File.Copy("favicon.ico", icon);
+            });
         }
 
         static T Find<T>(Control form, string name) where T : Control
@@ -51,52 +54,64 @@ namespace VALLERO.Tests
         [Fact]
         public void LoginOpensMainFormWithTheUser()
         {
-            UserInfo u = AccountTests.Register();
-            LoginForm lf = LogIn(u.phoneNumber, "abc123");
-            MainForm mf = OpenedBy(lf);
-            Assert.False(lf.Visible);
-            Assert.Contains("\"userAccount\":\"" + u.userAccount + "\"", Call(mf, "GetUinfo", ""));
-            mf.Hide();
+            WindowThread.Run(() =>
+            {
+                UserInfo u = AccountTests.Register();
+                LoginForm lf = LogIn(u.phoneNumber, "abc123");
+                MainForm mf = OpenedBy(lf);
+                Assert.False(lf.Visible);
+                Assert.Contains("\"userAccount\":\"" + u.userAccount + "\"", Call(mf, "GetUinfo", ""));
+                mf.Hide();
+            });
         }
 
         [Fact]
         public void WrongPasswordKeepsTheLoginWindow()
         {
-            UserInfo u = AccountTests.Register();
-            LoginForm lf = LogIn(u.phoneNumber, "abc999");
-            Assert.True(lf.Visible);
-            Assert.Equal("手机号或密码错误", Find<Label>(lf, "label_msg").Text);
-            Assert.DoesNotContain(Application.OpenForms.OfType<MainForm>(), f => f.lf == lf);
-            lf.Dispose();
+            WindowThread.Run(() =>
+            {
+                UserInfo u = AccountTests.Register();
+                LoginForm lf = LogIn(u.phoneNumber, "abc999");
+                Assert.True(lf.Visible);
+                Assert.Equal("手机号或密码错误", Find<Label>(lf, "label_msg").Text);
+                Assert.DoesNotContain(Application.OpenForms.OfType<MainForm>(), f => f.lf == lf);
+                lf.Dispose();
+            });
         }
 
         [Fact]
         public void PageCallsAnswerWhatTheServerComputed()
         {
-            UserInfo u = AccountTests.Register();
-            MainForm mf = OpenedBy(LogIn(u.phoneNumber, "abc123"));
-            Assert.Equal("error: method not found", Call(mf, "NoSuchCall", ""));
-            Assert.Equal("error: parameter is incorrect", Call(mf, "GetUinfo", "a,b"));
-            new RoadTests().Approved(RoadTests.NewUser("个人认证"), "桥接路演");
-            Assert.Contains("桥接路演", Call(mf, "RoadHomePage", ""));
-            WorkMethod.insertProject(u.userAccount, "桥接项目", "介绍");
-            Assert.Contains("桥接项目", Call(mf, "selectHomePage", ""));
-            mf.Hide();
+            WindowThread.Run(() =>
+            {
+                UserInfo u = AccountTests.Register();
+                MainForm mf = OpenedBy(LogIn(u.phoneNumber, "abc123"));
+                Assert.Equal("error: method not found", Call(mf, "NoSuchCall", ""));
+                Assert.Equal("error: parameter is incorrect", Call(mf, "GetUinfo", "a,b"));
+                new RoadTests().Approved(RoadTests.NewUser("个人认证"), "桥接路演");
+                Assert.Contains("桥接路演", Call(mf, "RoadHomePage", ""));
+                WorkMethod.insertProject(u.userAccount, "桥接项目", "介绍");
+                Assert.Contains("桥接项目", Call(mf, "selectHomePage", ""));
+                mf.Hide();
+            });
         }
 
         [Fact]
         public void JubaoFilesAComplaintTheServerLists()
         {
-            UserInfo u = AccountTests.Register();
-            MainForm mf = OpenedBy(LogIn(u.phoneNumber, "abc123"));
-            string rid = new RoadTests().Approved(RoadTests.NewUser("个人认证"), "举报路演");
-            Call(mf, "jubaoform", rid + ",0");
-            jubao j = Application.OpenForms.OfType<jubao>().Single();
-            Find<TextBox>(j, "txt_reason").Text = "虚假宣传";
-            Find<Button>(j, "btn_submit").PerformClick();
-            HPModel list = new HPMethod().selectComplainList("", "0", "1");
-            Assert.Contains(list.success_response_data.rsAry, r => r.roadvideoId == rid);
-            mf.Hide();
+            WindowThread.Run(() =>
+            {
+                UserInfo u = AccountTests.Register();
+                MainForm mf = OpenedBy(LogIn(u.phoneNumber, "abc123"));
+                string rid = new RoadTests().Approved(RoadTests.NewUser("个人认证"), "举报路演");
+                Call(mf, "jubaoform", rid + ",0");
+                jubao j = Application.OpenForms.OfType<jubao>().Single();
+                Find<TextBox>(j, "txt_reason").Text = "虚假宣传";
+                Find<Button>(j, "btn_submit").PerformClick();
+                HPModel list = new HPMethod().selectComplainList("", "0", "1");
+                Assert.Contains(list.success_response_data.rsAry, r => r.roadvideoId == rid);
+                mf.Hide();
+            });
         }
     }
 }

@@ -34,6 +34,11 @@ namespace VALLERO.Tests
                 Assert.Equal(sid, Next("3 "));
             }
 
+            public void Destroy()
+            {
+                Interface.CShape_UISDKDestroy(new StringBuilder(Id));
+            }
+
             public string Next(string type)
             {
                 string s = "";
@@ -60,50 +65,60 @@ namespace VALLERO.Tests
         [Fact]
         public void DesktopSharePublishesAndIsPlayedByAViewer()
         {
-            using (var form = new Form())
+            WindowThread.Run(() =>
             {
-                var p2 = new MyPanel(1, "myPPT");
-                var p3 = new pptPanel();
-                form.Controls.Add(p2);
-                form.Controls.Add(p3);
-                form.Show();
-                p2.Hide();
-                p3.Hide();
+                using (var form = new Form())
+                {
+                    var p2 = new MyPanel(1, "myPPT");
+                    var p3 = new pptPanel();
+                    form.Controls.Add(p2);
+                    form.Controls.Add(p3);
+                    form.Show();
+                    p2.Hide();
+                    p3.Hide();
 
-                p2.SDKCreate("", 1);
-                Wait(() => p2.Visible);
-                Assert.True(p2.IsCreate);
-                Assert.Equal(new Size(320, 180), p2.Size);
+                    p2.SDKCreate("", 1);
+                    Wait(() => p2.Visible);
+                    Assert.True(p2.IsCreate);
+                    Assert.Equal(new Size(320, 180), p2.Size);
 
-                var viewer = new Client(new ConcurrentQueue<string>(), p2.m_SessionID);
-                var list = (List<msg>)CommonMethod.JsonToObject(viewer.Next("2 "), new List<msg>());
-                Assert.Equal("myPPT", list.Find(m => m.ClientID == p2.m_ClientID).UserDefMsg);
+                    var viewer = new Client(new ConcurrentQueue<string>(), p2.m_SessionID);
+                    var list = (List<msg>)CommonMethod.JsonToObject(viewer.Next("2 "), new List<msg>());
+                    Assert.Equal("myPPT", list.Find(m => m.ClientID == p2.m_ClientID).UserDefMsg);
 
-                p3.SDKCreate(p2.m_SessionID, p2.m_ClientID);
-                Wait(() => p3.Size == new Size(320, 180));
-                Assert.Equal(p2.m_SessionID, p3.m_SessionID);
+                    p3.SDKCreate(p2.m_SessionID, p2.m_ClientID);
+                    Wait(() => p3.Size == new Size(320, 180));
+                    Assert.Equal(p2.m_SessionID, p3.m_SessionID);
 
-                p3.SDKDestroy();
-                p2.SDKDestroy();
-                Assert.Equal("[]", viewer.Next("2 "));
-            }
+                    p3.SDKDestroy();
+                    p2.SDKDestroy();
+                    Assert.Equal("[]", viewer.Next("2 "));
+                    viewer.Destroy();
+                }
+            });
         }
 
         [Fact]
         public void ForwardedMessageReachesTheAddressedClientsAsHex()
         {
-            var got = new ConcurrentQueue<string>();
-            var a = new Client(got, "777001");
-            var b = new Client(got, "777001");
-            var c = new Client(got, "777001");
+            WindowThread.Run(() =>
+            {
+                var got = new ConcurrentQueue<string>();
+                var a = new Client(got, "777001");
+                var b = new Client(got, "777001");
+                var c = new Client(got, "777001");
 
-            Interface.CShape_UISDKForwardUserMsg(new StringBuilder(a.Id), new StringBuilder(b.Id), new StringBuilder("ToCom"));
-            Interface.CShape_UISDKForwardUserMsg(new StringBuilder(a.Id), new StringBuilder("0"), new StringBuilder("speakerOut"));
-            Wait(() => got.Count >= 3);
-            Assert.Equal(new[] {
-                b.Id + " " + a.Id + " 546f436f6d",
-                b.Id + " " + a.Id + " 737065616b65724f7574",
-                c.Id + " " + a.Id + " 737065616b65724f7574" }, got.ToArray());
+                Interface.CShape_UISDKForwardUserMsg(new StringBuilder(a.Id), new StringBuilder(b.Id), new StringBuilder("ToCom"));
+                Interface.CShape_UISDKForwardUserMsg(new StringBuilder(a.Id), new StringBuilder("0"), new StringBuilder("speakerOut"));
+                Wait(() => got.Count >= 3);
+                Assert.Equal(new[] {
+                    b.Id + " " + a.Id + " 546f436f6d",
+                    b.Id + " " + a.Id + " 737065616b65724f7574",
+                    c.Id + " " + a.Id + " 737065616b65724f7574" }, got.ToArray());
+                a.Destroy();
+                b.Destroy();
+                c.Destroy();
+            });
         }
     }
 }
