@@ -28,6 +28,9 @@ namespace VALLERO
 
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
+                // Under Mono a web service call made on the window thread posts its completion to
+                // that thread's synchronization context, which the waiting call blocks: use none.
+                WindowsFormsSynchronizationContext.AutoInstall = false;
                 // Only exceptions that escape Run without reaching either handler land in the
                 // catch below, and they are discarded without a log entry.
                 Application.Run(new LoginForm());

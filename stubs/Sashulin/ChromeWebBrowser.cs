@@ -10,7 +10,7 @@ namespace Sashulin
 {
     public class ChromeWebBrowser : UserControl
     {
-        private readonly Label address = new Label { Dock = DockStyle.Top, Height = 20 };
+        private readonly Label address = new Label { Dock = DockStyle.Top, Height = 20, UseMnemonic = false };
         private readonly ListBox log = new ListBox { Dock = DockStyle.Fill, HorizontalScrollbar = true };
         private readonly TextBox input = new TextBox { Dock = DockStyle.Bottom };
 
