@@ -9,7 +9,8 @@ namespace VALLERO.Server
     /// <summary>
     /// A live in Db.Lives carries LivingData's and LiveShow's fields, userAccount (the host),
     /// playSortOne..Four, pptUrl and pptName, and the accounts in joined and praised. videoStuate is
-    /// "0" before the live, "1" while the host is on (compereInto) and "2" once ended (compereExit).
+    /// "0" before the live, "1" while the host is on (compereInto) and "2" once ended (compereExit),
+    /// when the session becomes the live's recording (videoUrlID).
     /// </summary>
     static class Live
     {
@@ -163,6 +164,7 @@ namespace VALLERO.Server
         {
             JObject l = Find(q);
             if (l == null) return NotFound;
+            l["videoUrlID"] = l.S("roadShowSessionID");
             l["roadShowSessionID"] = "";
             l["videoStuate"] = "2";
             return Reply.Ok(null, "直播已结束");

@@ -30,6 +30,7 @@ namespace VALLERO.Tests
             Assert.Equal("200", lm.compereExit(host, id).code);
             d = lm.selectVideoDetails(viewer, id, "1").success_response_data;
             Assert.Equal(new[] { "", "2" }, new[] { d.roadShowSessionID, d.videoStuate });
+            Assert.Equal("7001", lm.checkRep(id).success_response_data.videoUrlID);
         }
 
         [Fact]
