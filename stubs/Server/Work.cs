@@ -115,9 +115,10 @@ namespace VALLERO.Server
         [Op("WsStudioCreaterIntoService", "createrInto")]
         static JObject CreaterInto(JObject q)
         {
+            JObject m = Meet(q);
             if (q.S("workID") == "") Rooms[q.S("roadvideoId")] = q.S("roadShowSessionID");
-            else if (Meet(q) == null) return NoMeet;
-            else Meet(q)["roadShowSessionID"] = q.S("roadShowSessionID");
+            else if (m == null) return NoMeet;
+            else m["roadShowSessionID"] = q.S("roadShowSessionID");
             return Reply.Ok(null, "会议室已开启");
         }
 
