@@ -44,7 +44,7 @@ namespace VALLERO
         /// Compressed pictures from updatePic are written under the user's Documents folder in
         /// dranolio.
         /// </summary>
-        private string DocumentPath = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\dranolio\\";//个人文档目录
+        private string DocumentPath = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal) + Path.DirectorySeparatorChar + "dranolio" + Path.DirectorySeparatorChar;//个人文档目录
         /// <summary>
         /// Copied from Global once, when the form is built. Later changes to Global._rwidth and the
         /// other three are not seen by the playback calls that use these fields.
@@ -501,10 +501,9 @@ namespace VALLERO
                 // non-numeric value throws here, after the user has picked a file.
                 int quality = int.Parse(ConfigurationManager.AppSettings["Yasuo"].ToString());
                 fileName = fileDialog.FileName;
-                // Keeps the name from the last backslash on, backslash included: "D:\pics\a.jpg"
-                // becomes DocumentPath + "\a.jpg". Two pictures with the same name overwrite each
-                // other.
-                string outPath = DocumentPath + fileName.Substring(fileName.LastIndexOf("\\"));
+                // Keeps the file's bare name: "D:\pics\a.jpg" becomes DocumentPath + "a.jpg". Two
+                // pictures with the same name overwrite each other.
+                string outPath = DocumentPath + Path.GetFileName(fileName);
                 YaSuo(fileName, outPath, quality);
                 // Types 0 to 6 fill fixed fields, and type 5 also uploads the avatar at once. Any
                 // other number is stored in filedic under its text; type 10, for example, becomes
@@ -1325,10 +1324,9 @@ namespace VALLERO
                 MessageBox.Show(this, "未通过认证，无法创建直播！");
                 return "false";
             }
-            // The title length is checked in ANSI bytes. 40 bytes is 20 Chinese characters under a
-            // double-byte code page such as 936, or 40 Latin letters; 21 Chinese characters (42
-            // bytes) are refused.
-            var utf8 = System.Text.Encoding.Default;//据说u无论占1个或3个字节，此条都取得其数值
+            // The title length is checked in GBK (code page 936) bytes. 40 bytes is 20 Chinese
+            // characters, or 40 Latin letters; 21 Chinese characters (42 bytes) are refused.
+            var utf8 = System.Text.Encoding.GetEncoding(936);//据说u无论占1个或3个字节，此条都取得其数值
             byte[] by = utf8.GetBytes(playTitle);
             // The "T" of a "yyyy-MM-ddTHH:mm" input value becomes a space so the exact format
             // below matches. Seconds or any other layout are refused.
@@ -2545,9 +2543,9 @@ namespace VALLERO
                     {
                         switch (i)
                         {
-                            case 0: { workpoint_2.Refresh(); workpoint_2.BackgroundImage = Image.FromFile(Application.StartupPath + "\\images\\mic.jpg"); workpoint_2.BackgroundImageLayout = ImageLayout.Stretch; break; };
-                            case 1: { workpoint_3.Refresh(); workpoint_3.BackgroundImage = Image.FromFile(Application.StartupPath + "\\images\\mic.jpg"); workpoint_3.BackgroundImageLayout = ImageLayout.Stretch; break; };
-                            case 2: { workpoint_4.Refresh(); workpoint_4.BackgroundImage = Image.FromFile(Application.StartupPath + "\\images\\mic.jpg"); workpoint_4.BackgroundImageLayout = ImageLayout.Stretch; break; };
+                            case 0: { workpoint_2.Refresh(); workpoint_2.BackgroundImage = Image.FromFile(Path.Combine(Application.StartupPath, "images", "mic.jpg")); workpoint_2.BackgroundImageLayout = ImageLayout.Stretch; break; };
+                            case 1: { workpoint_3.Refresh(); workpoint_3.BackgroundImage = Image.FromFile(Path.Combine(Application.StartupPath, "images", "mic.jpg")); workpoint_3.BackgroundImageLayout = ImageLayout.Stretch; break; };
+                            case 2: { workpoint_4.Refresh(); workpoint_4.BackgroundImage = Image.FromFile(Path.Combine(Application.StartupPath, "images", "mic.jpg")); workpoint_4.BackgroundImageLayout = ImageLayout.Stretch; break; };
                             default: break;
                         }
                     }
@@ -3530,7 +3528,7 @@ namespace VALLERO
             }
             string roadSort = "";
             string videoStuate = "1";
-            var utf8 = System.Text.Encoding.Default;//据说u无论占1个或3个字节，此条都取得其数值
+            var utf8 = System.Text.Encoding.GetEncoding(936);//据说u无论占1个或3个字节，此条都取得其数值
             byte[] by = utf8.GetBytes(roadTitle);
             roadDate = roadDate.Replace("T", " ");
             try
@@ -3599,9 +3597,9 @@ namespace VALLERO
                 MessageBox.Show(this, "请添加路演文件！");
                 return "false";
             }
-            // Name after the last backslash, suffix after the last dot: "C:\d\deck.pptx" gives
+            // The file's bare name, suffix after the last dot: "C:\d\deck.pptx" gives
             // "deck.pptx" and "pptx".
-            string RoadDocName = DocFilePath.Substring(DocFilePath.LastIndexOf("\\") + 1);
+            string RoadDocName = Path.GetFileName(DocFilePath);
             string fileSuffix = DocFilePath.Substring(DocFilePath.LastIndexOf(".") + 1);
             RoadModel.ResponseObj rep = new RoadModel.ResponseObj();
             CommonMethod.ShowProcessing("正在处理中，请稍候...", this, (obj) =>
@@ -4563,9 +4561,9 @@ namespace VALLERO
                                     ClientIDS[i] = "";
                                     switch (i)
                                     {
-                                        case 0: { workpoint_2.Refresh(); workpoint_2.BackgroundImage = Image.FromFile(Application.StartupPath + "\\images\\out.jpg"); break; };
-                                        case 1: { workpoint_3.Refresh(); workpoint_3.BackgroundImage = Image.FromFile(Application.StartupPath + "\\images\\out.jpg"); break; };
-                                        case 2: { workpoint_4.Refresh(); workpoint_4.BackgroundImage = Image.FromFile(Application.StartupPath + "\\images\\out.jpg"); break; };
+                                        case 0: { workpoint_2.Refresh(); workpoint_2.BackgroundImage = Image.FromFile(Path.Combine(Application.StartupPath, "images", "out.jpg")); break; };
+                                        case 1: { workpoint_3.Refresh(); workpoint_3.BackgroundImage = Image.FromFile(Path.Combine(Application.StartupPath, "images", "out.jpg")); break; };
+                                        case 2: { workpoint_4.Refresh(); workpoint_4.BackgroundImage = Image.FromFile(Path.Combine(Application.StartupPath, "images", "out.jpg")); break; };
                                         default: break;
                                     }
                                     break;
@@ -4633,7 +4631,7 @@ namespace VALLERO
                 StringBuilder UserDefMsg = new StringBuilder("close");
                 Interface.CShape_UISDKForwardUserMsg(client_id, remote_id, UserDefMsg);
             }
-            workpoint_0.BackgroundImage = Image.FromFile(Application.StartupPath + "\\images\\mic.jpg");
+            workpoint_0.BackgroundImage = Image.FromFile(Path.Combine(Application.StartupPath, "images", "mic.jpg"));
             workpoint_0.BackgroundImageLayout = ImageLayout.Stretch;
             workpoint_0.BringToFront();
             workpoint_0.Show();

@@ -1,7 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Sashulin;
+using VALLERO.Server;
 using Xunit;
 
 namespace VALLERO.Tests
@@ -14,15 +19,19 @@ namespace VALLERO.Tests
     public class FormTests
     {
         /// <summary>
-        /// MainForm loads its icon from beside the program, which here is the test host.
+        /// MainForm loads its icon and images from beside the program, which here is the test host.
         /// </summary>
         public FormTests()
         {
             WindowThread.Run(() =>
             {
-                string icon = Path.Combine(Application.StartupPath, "favicon.ico");
-                if (!File.Exists(icon))
-                    File.Copy("favicon.ico", icon);
+                Directory.CreateDirectory(Path.Combine(Application.StartupPath, "images"));
+                foreach (string name in new[] { "favicon.ico", Path.Combine("images", "mic.jpg") })
+                {
+                    string copy = Path.Combine(Application.StartupPath, name);
+                    if (!File.Exists(copy))
+                        File.Copy(name, copy);
+                }
             });
         }
 
@@ -49,6 +58,36 @@ namespace VALLERO.Tests
         static string Call(MainForm mf, string name, string args)
         {
             return mf.Controls.OfType<ChromeWebBrowser>().Single().CallCSharpMethod(name, args);
+        }
+
+        static IEnumerable<Control> All(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(All(k)));
+        }
+
+        /// <summary>
+        /// Runs work while a person answers each modal window it opens: Mono's file dialog gets the
+        /// next of files typed as its file name, a message box is confirmed. The progress window
+        /// closes itself.
+        /// </summary>
+        static string Answering(Func<string> work, params string[] files)
+        {
+            Queue<string> left = new Queue<string>(files);
+            Form seen = null;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal);
+                    if (f == null || f == seen || f is FrmProcessing) return;
+                    seen = f;
+                    ComboBox fileName = All(f).OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (fileName != null) fileName.Text = left.Dequeue();
+                    ((IButtonControl)f.AcceptButton).PerformClick();
+                };
+                timer.Start();
+                return work();
+            }
         }
 
         [Fact]
@@ -110,6 +149,32 @@ namespace VALLERO.Tests
                 Find<Button>(j, "btn_submit").PerformClick();
                 HPModel list = new HPMethod().selectComplainList("", "0", "1");
                 Assert.Contains(list.success_response_data.rsAry, r => r.roadvideoId == rid);
+                mf.Hide();
+            });
+        }
+
+        [Fact]
+        public void RoadshowWithPictureDocumentAndChineseTitleReachesTheServer()
+        {
+            WindowThread.Run(() =>
+            {
+                UserInfo u = AccountTests.Register();
+                Db.SetAuth(Db.User(u.userAccount), "个人认证", "已认证");
+                MainForm mf = OpenedBy(LogIn(u.phoneNumber, "abc123"));
+                string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+                string pic = Path.Combine(dir, "cover.jpg"), doc = Path.Combine(dir, "plan.pptx");
+                Directory.CreateDirectory(dir);
+                new Bitmap(8, 8).Save(pic, ImageFormat.Jpeg);
+                File.WriteAllText(doc, "deck");
+                Assert.Equal(pic, Answering(() => Call(mf, "updatePic", "6"), pic));
+                Assert.Equal("plan.pptx", Answering(() => Call(mf, "updateDoc", "doc"), doc));
+
+                string rest = ",2030-01-01T10:00,60,背景,介绍,,a,b,c,d";
+                Assert.Equal("true", Answering(() => Call(mf, "CreateRoadShow", "工业互联网平台建设融资路演项目" + rest)));
+                Assert.Equal("false", Answering(() => Call(mf, "CreateRoadShow", "一二三四五六七八九十一二三四五六七八九十一" + rest)));
+                RoadShow rs = new RoadMethod().MyRoadShow(u.userAccount, "1", "1").success_response_data.PlayOnlineList.Single();
+                Assert.Equal(new[] { "工业互联网平台建设融资路演项目", "plan.pptx" }, new[] { rs.videotitle, rs.pptName });
+                Assert.Contains("/files/", rs.pictureUrl);
                 mf.Hide();
             });
         }
