@@ -1663,6 +1663,8 @@ namespace VALLERO
         public string updatePhone(string phoneNumber, string verifyCode)
         {
             ResponseObj rep = call.updatePhone(new { uinfo.userAccount, phoneNumber, verifyCode });
+            if (rep.code == "200")
+                uinfo.phoneNumber = phoneNumber;
             MessageBox.Show(this, rep.message);
             return "";
         }
@@ -2373,7 +2375,7 @@ namespace VALLERO
                     {
                         trackBar1.Value = 0;
                         Interface.UIPlayerPause(player);
-                        btn_play.Text = "暂停";
+                        btn_play.Text = "播放";
                     }
                     break;
             }
@@ -5023,6 +5025,7 @@ namespace VALLERO
             // Local meeting state is torn down before the server call, so it happens even if that
             // call fails.
             working = false;
+            R_sessionId = "0";
             Exit_WORK("");
             WorkModel.ResponseObj rep = WorkMethod.ExitWork(uinfo.userAccount, ptype, workID, roadvideoId);
             if (rep.code != "201")

@@ -123,16 +123,20 @@ namespace VALLERO.Server
             });
         }
 
-        /// <summary>The users whose compere certification was approved, by name when one is given.</summary>
+        /// <summary>
+        /// The users whose compere certification was approved, by name when one is given, with the
+        /// sex, introduction and picture of their approved application.
+        /// </summary>
         [Op("WsRSSelectCompereService", "selectCompere")]
         static JObject SelectCompere(JObject q)
         {
+            var anchors = Certification.Apps.Where(a => a.S("authState") == "主持人认证" && a.S("auditState") == "1").Select(a => new { a, u = Db.User(a.S("ApplyAcount")) });
             return Reply.Ok(new JObject
             {
-                ["anchorAry"] = new JArray(Db.Users.Values.Where(u => Db.AuthOf(u, "主持人认证") == "已认证" && u.S("nickname").Contains(q.S("name"))).Select(u => new JObject
+                ["anchorAry"] = new JArray(anchors.Where(x => x.u.S("nickname").Contains(q.S("name"))).Select(x => new JObject
                 {
-                    ["anchorID"] = u["userAccount"], ["anchorName"] = u.S("nickname"), ["anchorSex"] = u.S("userSex"), ["anchorPhotoUrl"] = u.S("avatarImage"),
-                    ["anchorPic"] = u.S("companyName"), ["anchorIntroduce"] = u.S("introduced")
+                    ["anchorID"] = x.u["userAccount"], ["anchorName"] = x.u.S("nickname"), ["anchorSex"] = x.a.S("sex"), ["anchorPhotoUrl"] = x.a.S("picture"),
+                    ["anchorPic"] = x.u.S("companyName"), ["anchorIntroduce"] = x.a.S("introduce")
                 }))
             });
         }

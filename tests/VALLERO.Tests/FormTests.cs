@@ -178,5 +178,59 @@ namespace VALLERO.Tests
                 mf.Hide();
             });
         }
+
+        [Fact]
+        public void PhoneChangeIsSeenAtOnce()
+        {
+            WindowThread.Run(() =>
+            {
+                UserInfo u = AccountTests.Register();
+                MainForm mf = OpenedBy(LogIn(u.phoneNumber, "abc123"));
+                string phone = AccountTests.NewPhone();
+                Call(mf, "getCode", phone);
+                Answering(() => Call(mf, "updatePhone", phone + "," + Db.Codes[phone + "/3"]));
+                Assert.Equal(phone, Call(mf, "selectPhone", ""));
+                mf.Hide();
+            });
+        }
+
+        /// <summary>
+        /// A meeting of the user's own, opened after joining another user's meeting, gets a video
+        /// session of its own; turning the camera off covers the own view with images/mic.jpg.
+        /// </summary>
+        [Fact]
+        public void OwnMeetingAfterJoiningAnotherGetsItsOwnSession()
+        {
+            WindowThread.Run(() =>
+            {
+                UserInfo u = AccountTests.Register(), other = AccountTests.Register();
+                MainForm mf = OpenedBy(LogIn(u.phoneNumber, "abc123"));
+                Func<string, WorkModel.WorkData> meeting = user => WorkMethod.insertMeet(user, WorkMethod.insertProject(user, "项目", "").success_response_data.projectID,
+                    "会议", "", "2030-01-01 10:00", System.Text.Encoding.ASCII.GetBytes("NO"), "", "", "").success_response_data;
+                WorkModel.WorkData theirs = meeting(other.userAccount), mine = meeting(u.userAccount);
+                WorkMethod.createrInto(other.userAccount, "777100", theirs.workID, "", "1");
+
+                Assert.Equal("777100", Call(mf, "userInto", theirs.workKey));
+                Call(mf, "UIregiest_WORK", theirs.workID + ",777100");
+                SdkTests.Wait(() => mf.m_SessionID == "777100");
+                Call(mf, "ExitWork", theirs.workID + ",2,777100");
+
+                Assert.Equal("0", Call(mf, "userInto", mine.workKey));
+                WorkModel.ResponseObj seen = null;
+                Answering(() =>
+                {
+                    Call(mf, "UIregiest_WORK", mine.workID + ",0");
+                    SdkTests.Wait(() => (seen = WorkMethod.userInto(other.userAccount, mine.workKey, "1", "", "2")).code == "200");
+                    return "";
+                });
+                Assert.NotEqual("777100", seen.success_response_data.roadShowSessionID);
+                Assert.Equal(mf.m_SessionID, seen.success_response_data.roadShowSessionID);
+
+                Call(mf, "CloseCamara", "");
+                Assert.NotNull(Find<Panel>(mf, "workpoint_0").BackgroundImage);
+                Call(mf, "ExitWork", mine.workID + ",1," + mf.m_SessionID);
+                mf.Hide();
+            });
+        }
     }
 }

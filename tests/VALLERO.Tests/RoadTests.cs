@@ -40,8 +40,13 @@ namespace VALLERO.Tests
         [Fact]
         public void CertifiedUserCreatesRoadshowThatShowsOnceAudited()
         {
-            string owner = NewUser("企业认证"), anchor = NewUser("主持人认证");
-            Assert.Contains(rm.PickAnchor(owner, "").success_response_data.anchorAry, a => a.anchorID == anchor);
+            string owner = NewUser("企业认证"), anchor = NewUser("个人认证");
+            CallApi api = new CallApi();
+            api.compereAuth(new { userAccount = anchor, realName = "李四", sex = "男", introduce = "资深主持人十年经验", picture = new byte[] { 3 }, cardImage = new byte[] { 4 } });
+            string app = api.queryCompereAuth(new { userAccount = "admin", page = 1, count = 10, keyword = "" }).success_response_data.ComperesAuthList.First(c => c.ApplyAcount == anchor).ID;
+            api.auditCompere(new { userAccount = "admin", authUserId = app, auditState = "1", remarks = "" });
+            Anchor picked = rm.PickAnchor(owner, "").success_response_data.anchorAry.Single(a => a.anchorID == anchor);
+            Assert.Equal(new[] { "男", "资深主持人十年经验" }, new[] { picked.anchorSex, picked.anchorIntroduce });
             string id = Create(owner, anchor, "新能源路演");
             Assert.Contains(rm.queryRoadShow("admin", "1", "0").success_response_data.RoadShowList, r => r.roadvideoId == id);
             Assert.DoesNotContain(rm.RoadHomePage("no").success_response_data.roadshowTrailerAry, r => r.roadvideoId == id);

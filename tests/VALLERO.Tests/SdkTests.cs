@@ -51,7 +51,7 @@ namespace VALLERO.Tests
         /// Pumps the UI thread while waiting: the panels' ACK handlers Invoke onto it, and the SDK's
         /// one thread answers nothing else meanwhile.
         /// </summary>
-        static void Wait(Func<bool> done)
+        internal static void Wait(Func<bool> done)
         {
             bool ok = false;
             for (int i = 0; i < 1000 && !(ok = done()); i++)
