@@ -471,10 +471,12 @@ namespace VALLERO
         {
             Uri uri;
             // Only absolute http or https URLs reach Process.Start. Relative paths, file: URIs and
-            // other schemes get the error box.
+            // other schemes get the error box. Mono does not hand a URL on to the desktop, so on
+            // Linux xdg-open gets it as its one argument.
             if (!string.IsNullOrEmpty(url) && Uri.TryCreate(url, UriKind.Absolute, out uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
             {
-                Process.Start(url);
+                if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start(new ProcessStartInfo("xdg-open", "\"" + url + "\"") { UseShellExecute = false });
+                else Process.Start(url);
                 return;
             }
             MessageBox.Show(this, "网址错误，请联系管理员！");

@@ -179,6 +179,34 @@ namespace VALLERO.Tests
             });
         }
 
+        /// <summary>
+        /// On Linux an address goes to the xdg-open found on PATH, here a script that writes it down.
+        /// </summary>
+        [Fact]
+        public void OpenurlHandsTheAddressToXdgOpen()
+        {
+            WindowThread.Run(() =>
+            {
+                UserInfo u = AccountTests.Register();
+                MainForm mf = OpenedBy(LogIn(u.phoneNumber, "abc123"));
+                string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N")), seen = Path.Combine(dir, "seen");
+                Directory.CreateDirectory(dir);
+                File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\nprintf '%s|' \"$@\" > " + seen + ".part && mv " + seen + ".part " + seen + "\n");
+                System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
+                string path = Environment.GetEnvironmentVariable("PATH");
+                Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+                try
+                {
+                    Answering(() => { Call(mf, "openurl", "不是网址"); return ""; });
+                    Call(mf, "openurl", "https://example.com/meeting?key=12345678");
+                    SdkTests.Wait(() => File.Exists(seen));
+                    Assert.Equal("https://example.com/meeting?key=12345678|", File.ReadAllText(seen));
+                }
+                finally { Environment.SetEnvironmentVariable("PATH", path); }
+                mf.Hide();
+            });
+        }
+
         [Fact]
         public void PhoneChangeIsSeenAtOnce()
         {
