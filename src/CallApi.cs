@@ -27,6 +27,7 @@ namespace VALLERO
             // Only the message text is passed back and the code is dropped, so callers cannot tell
             // success from failure by the return value.
             ResponseObj respone = (ResponseObj)CommonMethod.JsonToObject(smsClient.sendSMS(jsonData), new ResponseObj());
+            smsClient.Close();
             return respone.message;
         }
 
@@ -50,6 +51,7 @@ namespace VALLERO
             string jsonData = CommonMethod.ObjectToJson(obj);
             service_certification.WsUserCertificationServiceClient _client = new service_certification.WsUserCertificationServiceClient();
             ResponseObj respone = (ResponseObj)CommonMethod.JsonToObject(_client.certification(jsonData), new ResponseObj());
+            _client.Close();
             // Only the exact string "200" counts as verified. Any other code, including null from
             // a reply with no code, gives false.
             if (respone.code == "200")
@@ -80,6 +82,7 @@ namespace VALLERO
             // The whole reply goes back to the caller, so the caller has to check code and message
             // itself.
             ResponseObj respone = (ResponseObj)CommonMethod.JsonToObject(_client.insert(jsonData), new ResponseObj());
+            _client.Close();
             return respone;
         }
 
@@ -127,6 +130,7 @@ namespace VALLERO
             string jsonData = CommonMethod.ObjectToJson(o);
             service_pictUpload.WsUserPictUploadServiceClient _client = new service_pictUpload.WsUserPictUploadServiceClient();
             ResponseObj respone = (ResponseObj)CommonMethod.JsonToObject(_client.pictUpload(jsonData), new ResponseObj());
+            _client.Close();
             // This returns true only for code "200"; the server's message is dropped.
             if (respone.code == "200")
                 return true;
@@ -150,6 +154,7 @@ namespace VALLERO
             // flag.
             service_retState.WsUserRetStateServiceClient _client = new service_retState.WsUserRetStateServiceClient();
             ResponseObj respone = (ResponseObj)CommonMethod.JsonToObject(_client.retState(jsonData), new ResponseObj());
+            _client.Close();
             return respone;
         }
 
@@ -170,6 +175,7 @@ namespace VALLERO
             string jsonData = CommonMethod.ObjectToJson(obj);
             service_updateNickName.WsUserNickNameServiceClient Client = new service_updateNickName.WsUserNickNameServiceClient();
             ResponseObj respone = (ResponseObj)CommonMethod.JsonToObject(Client.updateNickName(jsonData), new ResponseObj());
+            Client.Close();
             // This returns false for any code other than "200", including a reply that had no
             // code.
             if (respone.code == "200")

@@ -33,6 +33,7 @@ namespace VALLERO
             workMap.WorkArg = workArg;
             frmP.SetWorkAction(work,workMap);
             frmP.ShowDialog(owner);
+            frmP.Dispose();
 
             //若线程执行异常，就抛出异常信息
             if (frmP.WorkException != null)
@@ -53,7 +54,7 @@ namespace VALLERO
             // An optional leading 0, a three-digit prefix from the listed ranges, then exactly
             // eight digits; for example 13812345678 matches, while 16012345678 fails on the
             // prefix. A null argument makes Regex.IsMatch throw.
-            return Regex.IsMatch(str_handset, @"^0?(13\d|14[5,7]|15[0-3,5-9]|17[0,6-8]|18\d)\d{8}$");
+            return Regex.IsMatch(str_handset, @"^0?(13\d|14[57]|15[0-35-9]|17[06-8]|18\d)\d{8}$");
         }
 
         /// <summary>
@@ -107,9 +108,6 @@ namespace VALLERO
                 // savePath is appended directly to the working directory, so it must begin with a
                 // path separator, e.g. "\pic\a.jpg".
                 savePath = Directory.GetCurrentDirectory() + (savePath);
-                // The timeOut argument is always replaced here, so the request timeout is always
-                // 123 ms regardless of what the caller passes.
-                timeOut = 123;
                 bool value = false;
                 WebResponse response = null;
                 Stream stream = null;

@@ -295,7 +295,7 @@ namespace VALLERO
 
         public LivingModel.ResponseObj getPoList(string page, string count)
         {
-            var reqObj = new { page, count = "10" };
+            var reqObj = new { page, count };
 
             string json = CommonMethod.ObjectToJson(reqObj);
 

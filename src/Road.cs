@@ -71,10 +71,10 @@ namespace VALLERO
             {
                 userAccount =  userAccount
             });
-            // A new client is created per call and not closed, unlike queryRoadShow, which
-            // disposes its client.
+            // A new client is created per call and closed once the reply is read.
             WsRSHomePageDataServiceClient request = new WsRSHomePageDataServiceClient();
             string retJson = request.selectHomePageData(json1);
+            request.Close();
             // The reply is mapped onto a fresh ResponseObj; callers should check code and
             // error_response_data before using success_response_data, which may be null.
             RoadModel.ResponseObj result = (RoadModel.ResponseObj)CommonMethod.JsonToObject(retJson, new RoadModel.ResponseObj());
@@ -201,13 +201,12 @@ namespace VALLERO
         /// <returns></returns>
         public RoadModel.ResponseObj GetMoreMyRoadShow(string userAccount, string roadStuate, string lastVideoId, string page)
         {
-            // The lastVideoId argument is sent under the key "count", so the service reads it as a
-            // page size, not as an item id.
+            // Same page size as MyRoadShow, 6 items; lastVideoId is accepted but not sent.
             string json1 = CommonMethod.ObjectToJson(new
             {
                 userAccount = userAccount,
                 roadStuate = roadStuate,
-                count = lastVideoId,
+                count = "6",
                 page = page
             });
             WsRSMoreStartRsServiceClient request = new WsRSMoreStartRsServiceClient();
@@ -673,6 +672,7 @@ namespace VALLERO
             });
             WsRSAuditServiceClient WsRSAuditServiceClient1 = new WsRSAuditServiceClient();
             string retJson = WsRSAuditServiceClient1.audit( json1);
+            WsRSAuditServiceClient1.Close();
             RoadModel.ResponseObj result = (RoadModel.ResponseObj)CommonMethod.JsonToObject(retJson, new RoadModel.ResponseObj());
             return result;
         }

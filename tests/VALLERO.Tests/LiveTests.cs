@@ -14,9 +14,12 @@ namespace VALLERO.Tests
         public void LiveIsCreatedListedStartedPraisedReportedAndClosed()
         {
             string host = Db.AddUser("13900000011", "h12345").S("userAccount"), viewer = Db.AddUser("13900000012", "v12345").S("userAccount");
-            string id = lm.insertPlay(host, "新品直播", "2030-01-01 10:00", "60", "1", "介绍", "科技", "NONO", "NONO", "NONO",
-                Encoding.ASCII.GetBytes("NO"), Encoding.ASCII.GetBytes("jpg"), "", "").success_response_data.roadvideoId;
+            string id = null;
+            foreach (string title in new[] { "旧品直播", "新品直播" })
+                id = lm.insertPlay(host, title, "2030-01-01 10:00", "60", "1", "介绍", "科技", "NONO", "NONO", "NONO",
+                    Encoding.ASCII.GetBytes("NO"), Encoding.ASCII.GetBytes("jpg"), "", "").success_response_data.roadvideoId;
             Assert.Contains(lm.selectPoHomePageData(viewer).success_response_data.liveshowTrailerAry, l => l.roadvideoId == id);
+            Assert.Single(lm.getPoList("1", "1").success_response_data.moreArrayList);
 
             string room = lm.compereInto(host, id, "7001").success_response_data.chatRoomID;
             long.Parse(room);

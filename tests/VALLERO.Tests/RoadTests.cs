@@ -57,6 +57,16 @@ namespace VALLERO.Tests
             Assert.Equal("deck", new WebClient().DownloadString(mine.pptUrl));
         }
 
+        /// <summary>The next page of one's own roadshows, asked for with the last one's id, holds the seventh.</summary>
+        [Fact]
+        public void OwnRoadshowsComeSixToAPage()
+        {
+            string owner = NewUser("个人认证"), first = Create(owner, "", "第一场"), last = first;
+            for (int i = 0; i < 6; i++)
+                last = Create(owner, "", "路演" + i);
+            Assert.Equal(first, rm.GetMoreMyRoadShow(owner, "1", last, "2").success_response_data.PlayOnlineList.Single().roadvideoId);
+        }
+
         [Fact]
         public void SpeakerSessionIsSeenByViewersUntilTheSpeakerLeaves()
         {
