@@ -398,8 +398,8 @@ namespace VALLERO
             {
                 return System.Text.Encoding.Default.GetBytes("NO");
             }
-            FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
-            return new BinaryReader(fs).ReadBytes((int)fs.Length);
+            using (FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read))
+                return new BinaryReader(fs).ReadBytes((int)fs.Length);
         }
         public void ShowMessage(string str)
         {
@@ -432,7 +432,7 @@ namespace VALLERO
             else if (str == "CreateRoad")
             {
                 bool authed = false;
-                foreach (authState p in uinfo.authAry)
+                foreach (authState p in uinfo.authAry ?? new List<authState>())
                 {
                     if (p.authSort == "个人认证" || p.authSort == "企业认证" || p.authSort == "机构认证")
                     {
@@ -506,7 +506,10 @@ namespace VALLERO
                 // Keeps the file's bare name: "D:\pics\a.jpg" becomes DocumentPath + "a.jpg". Two
                 // pictures with the same name overwrite each other.
                 string outPath = DocumentPath + Path.GetFileName(fileName);
-                YaSuo(fileName, outPath, quality);
+                if (!YaSuo(fileName, outPath, quality))
+                {
+                    return "false";
+                }
                 // Types 0 to 6 fill fixed fields, and type 5 also uploads the avatar at once. Any
                 // other number is stored in filedic under its text; type 10, for example, becomes
                 // key "10", which insertPlay requires.
@@ -652,17 +655,19 @@ namespace VALLERO
                             MessageBox.Show(this, "下载文件错误！");
                             return;
                         }
-                        Stream stream = (WebRequest.Create(url) as HttpWebRequest).GetResponse().GetResponseStream();
-                        Stream writer = new FileStream(sFilePath, FileMode.Create);
-                        byte[] buff = new byte[1024];
-                        int c = stream.Read(buff, 0, buff.Length);
-                        while (c > 0)
+                        using (Stream stream = (WebRequest.Create(url) as HttpWebRequest).GetResponse().GetResponseStream())
+                        using (Stream writer = new FileStream(sFilePath, FileMode.Create))
                         {
-                            writer.Write(buff, 0, c);
-                            c = stream.Read(buff, 0, buff.Length);
+                            byte[] buff = new byte[1024];
+                            int c = stream.Read(buff, 0, buff.Length);
+                            while (c > 0)
+                            {
+                                writer.Write(buff, 0, c);
+                                c = stream.Read(buff, 0, buff.Length);
+                            }
+                            writer.Close();
+                            stream.Close();
                         }
-                        writer.Close();
-                        stream.Close();
                         MessageBox.Show(this, "文件已下载到：" + dir + ",文件名为:" + filename);
                     });
                 }
@@ -2248,11 +2253,18 @@ namespace VALLERO
             // A new native player is created for each replay; ClosePlayer destroys it.
             player = Interface.UIPlayerCreate();
             VideoUrl = url;
-            // The timer is created disabled; btn_play starts it. Elapsed runs on a pool thread,
-            // and theout moves each tick onto the UI thread through Invoke.
+            // The previous replay's timer is released; the new one is created disabled and
+            // btn_play starts it. Elapsed runs on a pool thread, and theout moves each tick onto
+            // the UI thread through Invoke.
+            if (t != null)
+            {
+                t.Dispose();
+            }
             t = new System.Timers.Timer(1000);//实例化Timer类，设置间隔时间，单位毫秒
             t.Elapsed += new System.Timers.ElapsedEventHandler(theout);//到达时间的时候执行事件
             t.AutoReset = true;//设置是执行一次（false）还是一直执行(true)
+            trackBar1.MouseDown -= trackBar1_MouseDown;
+            trackBar1.MouseUp -= trackBar1_MouseUp;
             trackBar1.MouseDown += new MouseEventHandler(trackBar1_MouseDown);
             trackBar1.MouseUp += new MouseEventHandler(trackBar1_MouseUp);
             return "";
@@ -2576,9 +2588,10 @@ namespace VALLERO
             // without a client id either.
             if (!string.IsNullOrEmpty(m_ClientID) && !SignDestroy)
             {
-                // The destroy runs once, about 50 ms later on a timer thread, instead of inside
+                // The destroy runs once, about 50 ms later on the window thread, instead of inside
                 // this forward-message callback.
                 System.Timers.Timer t = new System.Timers.Timer(50);//实例化Timer类，设置间隔时间，单位毫秒
+                t.SynchronizingObject = this;
                 t.Elapsed += new System.Timers.ElapsedEventHandler(Destroy);//到达时间的时候执行事件
                 t.AutoReset = false;//设置是执行一次（false）还是一直执行(true)
                 t.Enabled = true;
@@ -3004,7 +3017,7 @@ namespace VALLERO
             }
             else
             {
-                if (capList.Count == 0)
+                if (capList.All(x => x.Contains("screen-capture-recorder")))
                 {
                     MessageBox.Show(this, "没有检测到摄像头");
                     return "false";
@@ -3265,6 +3278,7 @@ namespace VALLERO
                 string path = fileDialog.FileName;
                 FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
                 byte[] by = new BinaryReader(fs).ReadBytes((int)fs.Length);
+                fs.Close();
                 string fileSuffix = path.Substring(path.LastIndexOf('.') + 1);
                 RoadModel.ResponseObj response = RM.uploadReport(uinfo.userAccount, OprateType, RoadShowID, by, fileSuffix);
                 MessageBox.Show(this, response.message);
@@ -3453,9 +3467,10 @@ namespace VALLERO
         /// <returns></returns>
         public string RoadHomePagePic(string userAccount)
         {
-            RoadModel.ResponseObj rep = RM.RoadHomePage(uinfo.userAccount);
+            RoadModel.ResponseObj rep;
             if (uinfo != null)
             {
+                rep = RM.RoadHomePage(uinfo.userAccount);
                 if (rep.code == "201")
                 {
                     return "false";
@@ -3583,6 +3598,7 @@ namespace VALLERO
                 FileStream fs = new FileStream(pictureURL, FileMode.Open, FileAccess.Read);
                 BinaryReader br = new BinaryReader(fs);
                 pictureUrl = br.ReadBytes((int)fs.Length);
+                fs.Close();
             }
             else
             {
@@ -3595,6 +3611,7 @@ namespace VALLERO
                 FileStream fs = new FileStream(DocFilePath, FileMode.Open, FileAccess.Read);
                 BinaryReader br = new BinaryReader(fs);
                 roadDocuments = br.ReadBytes((int)fs.Length);
+                fs.Close();
             }
             else
             {
@@ -3611,7 +3628,7 @@ namespace VALLERO
                 rep = RM.CreateRoadShow(uinfo.userAccount, roadTitle, roadDate, roadTime, roadBack, roadIntroduce, roadSort, roadDocuments, pictureUrl, anchorID, videoStuate, roadSortOne, roadSortTwo, roadSortThree, roadSortFour, RoadDocName, fileSuffix);
             });
             MessageBox.Show(this, rep.message);
-            return "true";
+            return rep.code == "200" ? "true" : "false";
         }
         /// <summary>
         /// 选择主播

@@ -51,10 +51,12 @@ namespace VALLERO
                 Rectangle desk = Screen.GetWorkingArea(this);
                 int h = desk.Height;
                 int w = desk.Width;
-                // sh and sw are set only in Publish, so once the size differs from that baseline
-                // the camera is switched again on every tick.
+                // sh and sw are set in Publish and again after each switch, so one change of the
+                // working area switches the camera once.
                 if (sh != h || sw != w)
                 {
+                    sh = h;
+                    sw = w;
                     StringBuilder clientid = new StringBuilder(128);
                     clientid.Append(m_ClientID);
                     Interface.CShape_UISDKSwitchCamera(clientid, index, this.Handle);
@@ -89,8 +91,9 @@ namespace VALLERO
             {
                 ProcessMessage(msg);
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                new LogClass().WriteLogFile(ex.ToString());
             }
         }
 
@@ -106,7 +109,7 @@ namespace VALLERO
         /// <summary>
         /// Drives the session sequence: register ack gives the client id and creates the session,
         /// create ack gives the session id and starts publishing, stream ack shows the panel. A
-        /// non-numeric type throws from int.Parse and is dropped by the caller.
+        /// non-numeric type throws from int.Parse and is logged by the caller.
         /// </summary>
         private void ProcessMessage(MessageEventArg msg)
         {

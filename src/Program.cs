@@ -32,11 +32,12 @@ namespace VALLERO
                 // that thread's synchronization context, which the waiting call blocks: use none.
                 WindowsFormsSynchronizationContext.AutoInstall = false;
                 // Only exceptions that escape Run without reaching either handler land in the
-                // catch below, and they are discarded without a log entry.
+                // catch below, which logs them the same way.
                 Application.Run(new LoginForm());
             }
             catch (Exception e)
             {
+                new LogClass().WriteLogFile(GetExceptionMsg(e, e.ToString()));
             }
         }
 

@@ -129,8 +129,27 @@ namespace VALLERO.Tests
                 Assert.Equal("error: parameter is incorrect", Call(mf, "GetUinfo", "a,b"));
                 new RoadTests().Approved(RoadTests.NewUser("个人认证"), "桥接路演");
                 Assert.Contains("桥接路演", Call(mf, "RoadHomePage", ""));
-                WorkMethod.insertProject(u.userAccount, "桥接项目", "介绍");
+                string pid = WorkMethod.insertProject(u.userAccount, "桥接项目", "介绍").success_response_data.projectID;
                 Assert.Contains("桥接项目", Call(mf, "selectHomePage", ""));
+                Assert.Contains("\"workKey\"", Answering(() => Call(mf, "insertMeet", pid + ",周会,,2030-01-01T10:00,,")));
+                mf.Hide();
+            });
+        }
+
+        /// <summary>
+        /// A user whose login reply carried no certification list is asked to certify, as one with
+        /// an empty list is.
+        /// </summary>
+        [Fact]
+        public void CreateRoadWithoutCertificationListAsksForCertification()
+        {
+            WindowThread.Run(() =>
+            {
+                UserInfo u = AccountTests.Register();
+                u.authAry = null;
+                MainForm mf = new MainForm(u);
+                mf.Show();
+                Assert.Equal("false", Answering(() => Call(mf, "VarifyUinfo", "CreateRoad")));
                 mf.Hide();
             });
         }
