@@ -19,8 +19,8 @@ namespace VALLERO
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.refresh_uinfo = new System.Windows.Forms.Timer(this.components);
             this.VideoPoint = new System.Windows.Forms.Panel();
-            this.p2 = new MyPanel(1, "myPPT");
-            this.p3 = new System.Windows.Forms.Panel();
+            this.pptPoint = new MyPanel(1, "myPPT");
+            this.playPPT = new System.Windows.Forms.Panel();
             this.PublishPoint = new System.Windows.Forms.Panel();
             this.workpoint_0 = new System.Windows.Forms.Panel();
             this.workpoint_1 = new System.Windows.Forms.Panel();
@@ -62,23 +62,23 @@ namespace VALLERO
             this.PublishPoint.TabIndex = 6;
             this.PublishPoint.Click += new System.EventHandler(this.PublishPoint_Click);
             // 
-            // p2
+            // pptPoint
             // 
-            this.p2.Name = "pptPoint";
-            this.p2.Size = new System.Drawing.Size(320, 180);
-            this.p2.Location = new System.Drawing.Point(1065, 70);
-            this.p2.BackColor = System.Drawing.SystemColors.ControlDark;
-            this.p2.Click += new System.EventHandler(this.PublishPoint_Click);
-            this.p2.Paint += new System.Windows.Forms.PaintEventHandler(this.p2_Paint);
-            this.p2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.p2_MouseDown);
-            this.p2.MouseMove += new System.Windows.Forms.MouseEventHandler(this.p2_MouseMove);
+            this.pptPoint.Name = "pptPoint";
+            this.pptPoint.Size = new System.Drawing.Size(320, 180);
+            this.pptPoint.Location = new System.Drawing.Point(1065, 70);
+            this.pptPoint.BackColor = System.Drawing.SystemColors.ControlDark;
+            this.pptPoint.Click += new System.EventHandler(this.PublishPoint_Click);
+            this.pptPoint.Paint += new System.Windows.Forms.PaintEventHandler(this.pptPoint_Paint);
+            this.pptPoint.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pptPoint_MouseDown);
+            this.pptPoint.MouseMove += new System.Windows.Forms.MouseEventHandler(this.pptPoint_MouseMove);
             // 
-            // p3
+            // playPPT
             // 
-            this.p3.Name = "playPPT";
-            this.p3.Size = new System.Drawing.Size(320, 180);
-            this.p3.Location = new System.Drawing.Point(1065, 70);
-            this.p3.Click += new System.EventHandler(this.PublishPoint_Click);
+            this.playPPT.Name = "playPPT";
+            this.playPPT.Size = new System.Drawing.Size(320, 180);
+            this.playPPT.Location = new System.Drawing.Point(1065, 70);
+            this.playPPT.Click += new System.EventHandler(this.PublishPoint_Click);
             // 
             // workpoint_0
             // 
@@ -181,7 +181,7 @@ namespace VALLERO
             this.label_local.MinimumSize = new System.Drawing.Size(320, 240);
             this.label_local.Name = "label_local";
             this.label_local.Size = new System.Drawing.Size(320, 240);
-            this.label_local.Paint += new System.Windows.Forms.PaintEventHandler(this.p2_Paint);
+            this.label_local.Paint += new System.Windows.Forms.PaintEventHandler(this.pptPoint_Paint);
             // 
             // label_remote
             // 
@@ -190,7 +190,7 @@ namespace VALLERO
             this.label_remote.MinimumSize = new System.Drawing.Size(320, 240);
             this.label_remote.Name = "label_local";
             this.label_remote.Size = new System.Drawing.Size(320, 240);
-            this.label_remote.Paint += new System.Windows.Forms.PaintEventHandler(this.p2_Paint);
+            this.label_remote.Paint += new System.Windows.Forms.PaintEventHandler(this.pptPoint_Paint);
             // 
             // MainForm
             // 
@@ -203,8 +203,8 @@ namespace VALLERO
             this.Controls.Add(this.workpoint_1);
             this.Controls.Add(this.workpoint_0);
             this.Controls.Add(this.VideoPoint);
-            this.Controls.Add(this.p2);
-            this.Controls.Add(this.p3);
+            this.Controls.Add(this.pptPoint);
+            this.Controls.Add(this.playPPT);
             this.Controls.Add(this.PublishPoint);
             this.Controls.Add(this.ReplayPanel);
             this.Controls.Add(this.browse);
@@ -239,7 +239,7 @@ namespace VALLERO
         private System.Windows.Forms.Label label_time;
         private System.Windows.Forms.Panel label_local;
         private System.Windows.Forms.Panel label_remote;
-        private MyPanel p2;
-        private System.Windows.Forms.Panel p3;
+        private MyPanel pptPoint;
+        private System.Windows.Forms.Panel playPPT;
     }
 }

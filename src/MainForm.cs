@@ -83,7 +83,7 @@ namespace VALLERO
         #region 窗体
         private void Form1_Load(object sender, EventArgs e)
         {
-            this.Controls.Add(p2);
+            this.Controls.Add(pptPoint);
             this.Icon = new Icon(Application.StartupPath + "\\favicon.ico");
             ReplayPanel.Hide();
             browse.SendToBack();
@@ -96,8 +96,8 @@ namespace VALLERO
             workpoint_2.Hide();
             workpoint_3.Hide();
             workpoint_4.Hide();
-            p2.Hide();
-            p3.Hide();
+            pptPoint.Hide();
+            playPPT.Hide();
             pptSign = false;
             // dic starts with keys 1 to 3, each holding "".
             dic.Add(1, "");
@@ -313,15 +313,15 @@ namespace VALLERO
                     if (MessageBox.Show(this, "正在直播中，确定要离开吗？", "提示消息", buttons) == DialogResult.OK)
                     {
                         // Role "1" also reports leaving to the server (compereExit) and tears down
-                        // p2.
+                        // pptPoint.
                         if (rolestate == "1")
                         {
                             compereExit(roadvideoId);
-                            p2.SDKDestroy();
+                            pptPoint.SDKDestroy();
                         }
                         else
                         {
-                            p3.Hide();
+                            playPPT.Hide();
                             pptSign = false;
                         }
                         VideoPoint.Hide();
@@ -345,8 +345,8 @@ namespace VALLERO
                     if (MessageBox.Show(this, "正在路演中，确定要离开吗？", "提示消息", buttons) == DialogResult.OK)
                     {
                         VideoPoint.Hide();
-                        p2.Hide();
-                        p3.Hide();
+                        pptPoint.Hide();
+                        playPPT.Hide();
                         PublishPoint.Hide();
                         // Viewers (role "3") are not signed out on the server. Other roles sign
                         // out with the session id before it is cleared below.
@@ -802,24 +802,24 @@ namespace VALLERO
                 img.Dispose();
             }
         }
-        private void p2_MouseMove(object sender, MouseEventArgs e)
+        private void pptPoint_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
                 // The delta is in screen coordinates since the last event: moving the cursor 10 px
-                // right moves p2 10 px right. pt is updated on every move so the deltas do not add
+                // right moves pptPoint 10 px right. pt is updated on every move so the deltas do not add
                 // up.
                 int dx = Cursor.Position.X - pt.X;
                 int dy = Cursor.Position.Y - pt.Y;
-                p2.Location = new Point(p2.Location.X + dx, p2.Location.Y + dy);
+                pptPoint.Location = new Point(pptPoint.Location.X + dx, pptPoint.Location.Y + dy);
                 pt = Cursor.Position;
             }
         }
-        private void p2_MouseDown(object sender, MouseEventArgs e)
+        private void pptPoint_MouseDown(object sender, MouseEventArgs e)
         {
             pt = Cursor.Position;
         }
-        private void p2_Paint(object sender, PaintEventArgs e)
+        private void pptPoint_Paint(object sender, PaintEventArgs e)
         {
             Panel panel = sender as Panel;
             ControlPaint.DrawBorder(e.Graphics, panel.ClientRectangle, Color.FromArgb(234, 199, 135), 1, ButtonBorderStyle.Solid, Color.FromArgb(234, 199, 135), 1, ButtonBorderStyle.Solid, Color.FromArgb(234, 199, 135), 1, ButtonBorderStyle.Solid, Color.FromArgb(234, 199, 135), 1, ButtonBorderStyle.Solid);
@@ -964,8 +964,8 @@ namespace VALLERO
                     VideoPoint.Show();
                     if (pptSign)
                     {
-                        p3.Size = new Size(320, 180);
-                        p3.Show();
+                        playPPT.Size = new Size(320, 180);
+                        playPPT.Show();
                     }
                     break;
             }
@@ -976,15 +976,15 @@ namespace VALLERO
         /// <param name="p"></param>
         public void pptPlay(string p)
         {
-            // pptSign makes the type 6 ACK bring p3 back at side size.
+            // pptSign makes the type 6 ACK bring playPPT back at side size.
             pptSign = true;
             PublishPoint.Hide();
             StringBuilder id = new StringBuilder(128);
             id.Append(m_ClientID);
             StringBuilder rid = new StringBuilder(128);
             rid.Append(p);
-            p3.Size = new Size(Global._pwidth, Global._pheight);
-            Interface.CShape_UISDKStartPlay(id, rid, PWidth, PHeight, PframeRate, PbitRate, p3.Handle, Global.playout_dev_id);
+            playPPT.Size = new Size(Global._pwidth, Global._pheight);
+            Interface.CShape_UISDKStartPlay(id, rid, PWidth, PHeight, PframeRate, PbitRate, playPPT.Handle, Global.playout_dev_id);
         }
         /// <summary>
         /// 停止PPT播放
@@ -992,7 +992,7 @@ namespace VALLERO
         void pptStop()
         {
             pptSign = false;
-            p3.Hide();
+            playPPT.Hide();
         }
         /// <summary>
         /// 创作者发布直播
@@ -1053,8 +1053,8 @@ namespace VALLERO
         {
             PublishPoint.Location = new Point(460, 70);
             VideoPoint.Location = new Point(460, 70);
-            p2.Location = new Point(1065, 70);
-            p3.Location = new Point(1065, 70);
+            pptPoint.Location = new Point(1065, 70);
+            playPPT.Location = new Point(1065, 70);
         }
 
         /// <summary>
@@ -1081,16 +1081,16 @@ namespace VALLERO
         /// <returns></returns>
         public string LiveEnd(string LivingShowID, string roleStatus)
         {
-            // Role "1" tells the server and drops p2 before the local teardown. The teardown runs
+            // Role "1" tells the server and drops pptPoint before the local teardown. The teardown runs
             // only when a client exists.
             if (roleStatus == "1")           
             {
                 compereExit(LivingShowID);
-                p2.SDKDestroy();
+                pptPoint.SDKDestroy();
             }
             else
             {
-                p3.Hide();
+                playPPT.Hide();
                 pptSign = false;
             }
             isLiving = false;
@@ -1108,8 +1108,8 @@ namespace VALLERO
                     isLiving = false;
                     VideoPoint.Hide();
                     PublishPoint.Hide();
-                    p2.Hide();
-                    p3.Hide();
+                    pptPoint.Hide();
+                    playPPT.Hide();
                     pptSign = false;
                 }
                 catch (Exception ex)
@@ -2618,8 +2618,8 @@ namespace VALLERO
             isLiving = false;
             VideoPoint.Hide();
             PublishPoint.Hide();
-            p2.Hide();
-            p3.Hide();
+            pptPoint.Hide();
+            playPPT.Hide();
             pptSign = false;
         }
         /// <summary>
@@ -2816,14 +2816,14 @@ namespace VALLERO
                     }
                     break;
                 // Type 6 shows the remote view at main size. While a slide stream plays (pptSign),
-                // p3 comes back as the 320 x 180 side window.
+                // playPPT comes back as the 320 x 180 side window.
                 case 6:
                     VideoPoint.Size = new Size(604, 340);
                     VideoPoint.Show();
                     if (pptSign)
                     {
-                        p3.Size = new Size(320, 180);
-                        p3.Show();
+                        playPPT.Size = new Size(320, 180);
+                        playPPT.Show();
                     }
                     break;
 
@@ -3048,8 +3048,8 @@ namespace VALLERO
                 // this client.
                 SignDestroy = true;
                 PublishPoint.Hide();
-                p2.SDKDestroy();
-                p3.Hide();
+                pptPoint.SDKDestroy();
+                playPPT.Hide();
                 VideoPoint.Hide();
                 StringBuilder client_id = new StringBuilder(128);
                 client_id.Append(m_ClientID);
@@ -4084,21 +4084,21 @@ namespace VALLERO
         private void PublishPoint_Click(object sender, EventArgs e)
         {
             // Clicking the small window swaps it with the main view. All sizes and locations are
-            // read before any change, so the swap uses the old values. Example: clicking p3 (320 x
-            // 180) while VideoPoint is 604 x 340 makes VideoPoint 320 x 180 at p3's place, and p3
+            // read before any change, so the swap uses the old values. Example: clicking playPPT (320 x
+            // 180) while VideoPoint is 604 x 340 makes VideoPoint 320 x 180 at playPPT's place, and playPPT
             // takes 604 x 340 at VideoPoint's place. Clicking the panel that is already large
             // changes nothing.
             Panel p = sender as Panel;
             Size publish_size = PublishPoint.Size;
             Size video_size = VideoPoint.Size;
-            Size ppt_size = p2.Size;
-            Size ppt_size_p = p3.Size;
+            Size ppt_size = pptPoint.Size;
+            Size ppt_size_p = playPPT.Size;
             Point publish_location = PublishPoint.Location;
             Point video_location = VideoPoint.Location;
-            Point ppt_location = p2.Location;
-            Point ppt_location_p = p3.Location;
-            // Viewers swap VideoPoint with p3. Other roles move PublishPoint and VideoPoint
-            // together against p2.
+            Point ppt_location = pptPoint.Location;
+            Point ppt_location_p = playPPT.Location;
+            // Viewers swap VideoPoint with playPPT. Other roles move PublishPoint and VideoPoint
+            // together against pptPoint.
             if (rolestate == "3")
             {
                 if (video_size.Height > p.Size.Height)
@@ -4106,16 +4106,16 @@ namespace VALLERO
                     VideoPoint.Size = new Size(ppt_size_p.Width, ppt_size_p.Height);
                     VideoPoint.Location = ppt_location_p;
                     VideoPoint.BringToFront();
-                    p3.Size = new Size(video_size.Width, video_size.Height);
-                    p3.Location = video_location;
+                    playPPT.Size = new Size(video_size.Width, video_size.Height);
+                    playPPT.Location = video_location;
                 }
                 else if (ppt_size_p.Height > p.Size.Height)
                 {
                     VideoPoint.Size = new Size(ppt_size_p.Width, ppt_size_p.Height);
                     VideoPoint.Location = ppt_location_p;
-                    p3.BringToFront();
-                    p3.Size = new Size(video_size.Width, video_size.Height);
-                    p3.Location = video_location;
+                    playPPT.BringToFront();
+                    playPPT.Size = new Size(video_size.Width, video_size.Height);
+                    playPPT.Location = video_location;
                 }
             }
             else
@@ -4128,8 +4128,8 @@ namespace VALLERO
                     PublishPoint.Size = new Size(ppt_size.Width, ppt_size.Height);
                     PublishPoint.Location = ppt_location;
                     PublishPoint.BringToFront();
-                    p2.Size = new Size(publish_size.Width, publish_size.Height);
-                    p2.Location = publish_location;
+                    pptPoint.Size = new Size(publish_size.Width, publish_size.Height);
+                    pptPoint.Location = publish_location;
                 }
                 else if (ppt_size.Height > p.Size.Height)
                 {
@@ -4137,9 +4137,9 @@ namespace VALLERO
                     VideoPoint.Location = ppt_location;
                     PublishPoint.Size = new Size(ppt_size.Width, ppt_size.Height);
                     PublishPoint.Location = ppt_location;
-                    p2.BringToFront();
-                    p2.Size = new Size(publish_size.Width, publish_size.Height);
-                    p2.Location = publish_location;
+                    pptPoint.BringToFront();
+                    pptPoint.Size = new Size(publish_size.Width, publish_size.Height);
+                    pptPoint.Location = publish_location;
                 }
             }
         }
@@ -4152,12 +4152,12 @@ namespace VALLERO
         {
             for (int i = 0; i < capList.Count; i++)
             {
-                // Gives the desktop source's capList index and the current session to p2, built in
+                // Gives the desktop source's capList index and the current session to pptPoint, built in
                 // InitializeComponent as MyPanel(1, "myPPT"). Without a desktop source nothing
                 // happens. "true" is returned in both cases.
                 if (capList[i] == "screen-capture-recorder")
                 {
-                    p2.SDKCreate(m_SessionID, i);
+                    pptPoint.SDKCreate(m_SessionID, i);
                     break;
                 }
             }

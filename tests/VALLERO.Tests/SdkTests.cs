@@ -69,29 +69,29 @@ namespace VALLERO.Tests
             {
                 using (var form = new Form())
                 {
-                    var p2 = new MyPanel(1, "myPPT");
-                    var p3 = new pptPanel();
-                    form.Controls.Add(p2);
-                    form.Controls.Add(p3);
+                    var pptPoint = new MyPanel(1, "myPPT");
+                    var playPPT = new pptPanel();
+                    form.Controls.Add(pptPoint);
+                    form.Controls.Add(playPPT);
                     form.Show();
-                    p2.Hide();
-                    p3.Hide();
+                    pptPoint.Hide();
+                    playPPT.Hide();
 
-                    p2.SDKCreate("", 1);
-                    Wait(() => p2.Visible);
-                    Assert.True(p2.IsCreate);
-                    Assert.Equal(new Size(320, 180), p2.Size);
+                    pptPoint.SDKCreate("", 1);
+                    Wait(() => pptPoint.Visible);
+                    Assert.True(pptPoint.IsCreate);
+                    Assert.Equal(new Size(320, 180), pptPoint.Size);
 
-                    var viewer = new Client(new ConcurrentQueue<string>(), p2.m_SessionID);
+                    var viewer = new Client(new ConcurrentQueue<string>(), pptPoint.m_SessionID);
                     var list = (List<msg>)CommonMethod.JsonToObject(viewer.Next("2 "), new List<msg>());
-                    Assert.Equal("myPPT", list.Find(m => m.ClientID == p2.m_ClientID).UserDefMsg);
+                    Assert.Equal("myPPT", list.Find(m => m.ClientID == pptPoint.m_ClientID).UserDefMsg);
 
-                    p3.SDKCreate(p2.m_SessionID, p2.m_ClientID);
-                    Wait(() => p3.Size == new Size(320, 180));
-                    Assert.Equal(p2.m_SessionID, p3.m_SessionID);
+                    playPPT.SDKCreate(pptPoint.m_SessionID, pptPoint.m_ClientID);
+                    Wait(() => playPPT.Size == new Size(320, 180));
+                    Assert.Equal(pptPoint.m_SessionID, playPPT.m_SessionID);
 
-                    p3.SDKDestroy();
-                    p2.SDKDestroy();
+                    playPPT.SDKDestroy();
+                    pptPoint.SDKDestroy();
                     Assert.Equal("[]", viewer.Next("2 "));
                     viewer.Destroy();
                 }
