@@ -276,35 +276,35 @@ namespace VALLERO
         /// and 14, while client change, entry and leave are 10 to 12. Compare by value, not by
         /// position.
         /// </summary>
-        public static int UINetwork_ACK = 0;
+        public const int UINetwork_ACK = 0;
 
-        public static int UIRegist_ACK = 1;
+        public const int UIRegist_ACK = 1;
 
-        public static int UIPublishChange_ACK = 2;
+        public const int UIPublishChange_ACK = 2;
 
-        public static int UISDKCreate_ACK = 3;
+        public const int UISDKCreate_ACK = 3;
 
-        public static int UISDKStartPublish_ACK = 4;
+        public const int UISDKStartPublish_ACK = 4;
 
-        public static int UISDKStopPublish_ACK = 5;
+        public const int UISDKStopPublish_ACK = 5;
 
-        public static int UISDKStartPlay_ACK = 6;
+        public const int UISDKStartPlay_ACK = 6;
 
-        public static int UISDKStopPlay_ACK = 7;
+        public const int UISDKStopPlay_ACK = 7;
 
-        public static int UIStreamOperator_ACK = 8;
+        public const int UIStreamOperator_ACK = 8;
 
-        public static int UISessionOperator_ACK = 9;
+        public const int UISessionOperator_ACK = 9;
 
-        public static int UISDKPublishEntry_ACK = 13;
+        public const int UISDKPublishEntry_ACK = 13;
 
-        public static int UISDKPublishLeave_ACK = 14;
+        public const int UISDKPublishLeave_ACK = 14;
 
-        public static int UISDKClientChange_ACK = 10;
+        public const int UISDKClientChange_ACK = 10;
 
-        public static int UISDKClientEntry_ACK = 11;
+        public const int UISDKClientEntry_ACK = 11;
 
-        public static int UISDKClientLeave_ACK = 12;
+        public const int UISDKClientLeave_ACK = 12;
 
         /// <summary>
         /// Player mode values returned by UIPlayerGetMode.

@@ -45,7 +45,7 @@ namespace VALLERO
         {
             switch (type)
             {
-                case 1:
+                case Interface.UIRegist_ACK:
                     m_ClientID = param2;
                     StringBuilder client_id = new StringBuilder(128);
                     client_id.Append(m_ClientID);
@@ -53,7 +53,7 @@ namespace VALLERO
                     ss_id.Append(m_SessionID);
                     Interface.CShape_UISDKCreate(client_id, ss_id);
                     break;
-                case 2:
+                case Interface.UIPublishChange_ACK:
                     //发布者列表，"myPPT"为PPT流
                     List<MainForm.msg> list = (List<MainForm.msg>)CommonMethod.JsonToObject(param2.Replace("\\", ""), new List<MainForm.msg>());
                     foreach (MainForm.msg a in list)
@@ -65,14 +65,14 @@ namespace VALLERO
                         }
                     }
                     break;
-                case 3:
+                case Interface.UISDKCreate_ACK:
                     StringBuilder r_id = new StringBuilder(128);
                     r_id.Append(m_ClientID);
                     StringBuilder s_id = new StringBuilder(128);
                     s_id.Append("0");
                     Interface.CShape_UISDKStartPlay(r_id, s_id, Global._rwidth, Global._rheight, Global._rframerate, Global._rbitrate, VideoPoint.Handle, Global.playout_dev_id);
                     break;
-                case 6:
+                case Interface.UISDKStartPlay_ACK:
                     VideoPoint.Show();
                     break;
             }

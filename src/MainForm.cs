@@ -874,7 +874,7 @@ namespace VALLERO
             int ty = int.Parse(type);
             switch (ty)
             {
-                case 1:
+                case Interface.UIRegist_ACK:
                     {
                         m_ClientID = param2;
                         if (rolestate == "1")
@@ -906,7 +906,7 @@ namespace VALLERO
                         }
                     }
                     break;
-                case 2:
+                case Interface.UIPublishChange_ACK:
                     {
                         List<msg> SList = new List<msg>();
                         if (param2.Contains("\\"))
@@ -934,7 +934,7 @@ namespace VALLERO
                         updateLooking(lookingCount);
                     }
                     break;
-                case 3:
+                case Interface.UISDKCreate_ACK:
                     {
                         if (rolestate == "1")
                         {
@@ -954,12 +954,12 @@ namespace VALLERO
                         }
                     }
                     break;
-                case 4:
+                case Interface.UISDKStartPublish_ACK:
                     PublishPoint.Size = new Size(604, 340);
                     PublishPoint.Show();
                     test = true;
                     break;
-                case 6:
+                case Interface.UISDKStartPlay_ACK:
                     VideoPoint.Size = new Size(604, 340);
                     VideoPoint.Show();
                     if (pptSign)
@@ -2680,11 +2680,11 @@ namespace VALLERO
             int ty = int.Parse(type);
             switch (ty)
             {
-                case 0:
+                case Interface.UINetwork_ACK:
                     Global.rwidth = 1280;
                     Console.WriteLine(Global.rwidth);
                     break;
-                case 1:
+                case Interface.UIRegist_ACK:
                     {
                         LogClass l = new LogClass();
                         l.WriteLogFile("uiregist end ack " + DateTime.Now.ToString());
@@ -2725,7 +2725,7 @@ namespace VALLERO
 
                     }
                     break;
-                case 2:
+                case Interface.UIPublishChange_ACK:
                     {
                         LogClass l = new LogClass();
                         l.WriteLogFile("publisher changed end ack " + DateTime.Now.ToString());
@@ -2776,7 +2776,7 @@ namespace VALLERO
                         updateLooking(lookingCount);
                     }
                     break;
-                case 3:
+                case Interface.UISDKCreate_ACK:
                     {
                         LogClass l = new LogClass();
                         l.WriteLogFile("sdkcreate end ack " + DateTime.Now.ToString());
@@ -2805,7 +2805,7 @@ namespace VALLERO
                         }
                     }
                     break;
-                case 4:
+                case Interface.UISDKStartPublish_ACK:
                     {
                         LogClass l = new LogClass();
                         l.WriteLogFile("publish end ack " + DateTime.Now.ToString());
@@ -2817,7 +2817,7 @@ namespace VALLERO
                     break;
                 // Type 6 shows the remote view at main size. While a slide stream plays (pptSign),
                 // playPPT comes back as the 320 x 180 side window.
-                case 6:
+                case Interface.UISDKStartPlay_ACK:
                     VideoPoint.Size = new Size(604, 340);
                     VideoPoint.Show();
                     if (pptSign)
@@ -4494,13 +4494,13 @@ namespace VALLERO
             string remote_id = msg.RemoteID;
             string client_id = msg.ClientID;
             int ty = int.Parse(type);
-            if (ty != 0)
+            if (ty != Interface.UINetwork_ACK)
             {
                 Console.WriteLine(ty + "：" + param2);
             }
             switch (ty)
             {
-                case 1:
+                case Interface.UIRegist_ACK:
                     {
                         m_ClientID = param2;
                         // The SDK is created with R_sessionId from UIregiest_WORK or StartLitWork.
@@ -4508,7 +4508,7 @@ namespace VALLERO
                         SDKCreate(workID, R_sessionId);
                         break;
                     }
-                case 3:
+                case Interface.UISDKCreate_ACK:
                     m_SessionID = param2;
                     // Only a personType other than "2" (the value returned when joining) reports
                     // the new session through createrInto. A workID of "0" is sent as empty.
@@ -4529,7 +4529,7 @@ namespace VALLERO
                     // nothing but this ack.
                     has_createSDK = true;
                     break;
-                case 13:
+                case Interface.UISDKPublishEntry_ACK:
                     {
                         List<msg> SList = new List<msg>();
                         if (param2.Contains("\\"))
@@ -4563,7 +4563,7 @@ namespace VALLERO
 
                         break;
                     }
-                case 14:
+                case Interface.UISDKPublishLeave_ACK:
                     {
                         List<msg> SList = new List<msg>();
                         if (param2.Contains("\\"))
@@ -4594,9 +4594,9 @@ namespace VALLERO
 
                         break;
                     }
-                case 0:
+                case Interface.UINetwork_ACK:
                     break;
-                case 2:
+                case Interface.UIPublishChange_ACK:
                     break;
             }
         }
