@@ -709,13 +709,13 @@ namespace VALLERO
         }
 
         /// <summary>
-        /// Parameter p is sent as userAccount, and the reply is returned unchanged.
+        /// The reply is returned unchanged.
         /// </summary>
-        internal ResponseObj queryUnReadMessage(string p)
+        internal ResponseObj queryUnReadMessage(string userAccount)
         {
             object obj = new
             {
-                userAccount = p
+                userAccount = userAccount
             };
             string jsonData = CommonMethod.ObjectToJson(obj);
             using (Service_queryUnReadMessage.WsMessageQueryUnReadServiceClient _client = new Service_queryUnReadMessage.WsMessageQueryUnReadServiceClient())

@@ -36,9 +36,9 @@ namespace VALLERO
             string parmStr = CommonMethod.ObjectToJson(parm);
             // The endpoint is ServiceIP followed by a path from AllWsdl, so ServiceIP must carry
             // the scheme, host and any separator the path needs.
-            string Service_Url_0 = ServiceIP + new AllWsdl().aokehome;
+            string url = ServiceIP + new AllWsdl().aokehome;
             string methodName = "aokehome";
-            var client = new WebServiceProxy(Service_Url_0, methodName);
+            var client = new WebServiceProxy(url, methodName);
             string[] param = new string[] { parmStr };
             // The reply is cast to string, so a non-string result from ExecuteQuery throws
             // InvalidCastException.
@@ -65,8 +65,8 @@ namespace VALLERO
                 bannerId = bannerId              
             };
             string parmStr = CommonMethod.ObjectToJson(b);
-            var client0 = new WsRSDeployBannerServiceClient();
-            return (HPModel)CommonMethod.JsonToObject(client0.deployBanner(parmStr), new HPModel());
+            var client = new WsRSDeployBannerServiceClient();
+            return (HPModel)CommonMethod.JsonToObject(client.deployBanner(parmStr), new HPModel());
         }
 
         /// <summary>
@@ -223,9 +223,9 @@ namespace VALLERO
                 shareUrl = shareUrl,
             };
             string parmStr = CommonMethod.ObjectToJson(parm);
-            string Service_Url_0 = ServiceIP + new AllWsdl().insertConfiguration;
+            string url = ServiceIP + new AllWsdl().insertConfiguration;
             string methodName = "insertConfiguration";
-            var client = new WebServiceProxy(Service_Url_0, methodName);
+            var client = new WebServiceProxy(url, methodName);
             string[] param = new string[] { parmStr };
             return (HPModel)CommonMethod.JsonToObject((string)client.ExecuteQuery(methodName, param), new HPModel());
         }

@@ -973,8 +973,8 @@ namespace VALLERO
         /// <summary>
         /// PPT播放方法
         /// </summary>
-        /// <param name="p"></param>
-        public void pptPlay(string p)
+        /// <param name="clientID"></param>
+        public void pptPlay(string clientID)
         {
             // pptSign makes the type 6 ACK bring playPPT back at side size.
             pptSign = true;
@@ -982,7 +982,7 @@ namespace VALLERO
             StringBuilder id = new StringBuilder(128);
             id.Append(m_ClientID);
             StringBuilder rid = new StringBuilder(128);
-            rid.Append(p);
+            rid.Append(clientID);
             playPPT.Size = new Size(Global._pwidth, Global._pheight);
             Interface.CShape_UISDKStartPlay(id, rid, PWidth, PHeight, PframeRate, PbitRate, playPPT.Handle, Global.playout_dev_id);
         }
@@ -1333,8 +1333,8 @@ namespace VALLERO
             }
             // The title length is checked in GBK (code page 936) bytes. 40 bytes is 20 Chinese
             // characters, or 40 Latin letters; 21 Chinese characters (42 bytes) are refused.
-            var utf8 = System.Text.Encoding.GetEncoding(936);//据说u无论占1个或3个字节，此条都取得其数值
-            byte[] by = utf8.GetBytes(playTitle);
+            var gbk = System.Text.Encoding.GetEncoding(936);
+            byte[] by = gbk.GetBytes(playTitle);
             // The "T" of a "yyyy-MM-ddTHH:mm" input value becomes a space so the exact format
             // below matches. Seconds or any other layout are refused.
             playDate = playDate.Replace("T", " ");
@@ -1507,24 +1507,24 @@ namespace VALLERO
         /// <summary>
         /// 直播:获取聊天室ID
         /// </summary>
-        /// <param name="str"></param>
+        /// <param name="LivingShowID"></param>
         /// <returns></returns>
-        public string GetLiveChatRoom(string p)
+        public string GetLiveChatRoom(string LivingShowID)
         {
-            LivingModel.ResponseObj rep = LivMeth.selectVideoDetails(uinfo.userAccount, p, uinfo.userIdentity);
+            LivingModel.ResponseObj rep = LivMeth.selectVideoDetails(uinfo.userAccount, LivingShowID, uinfo.userIdentity);
             return rep.success_response_data.chatRoomID;
         }
         /// <summary>
         /// 弹出举报框
         /// </summary>
-        /// <param name="p"></param>
-        /// <param name="t"></param>
+        /// <param name="rid"></param>
+        /// <param name="type"></param>
         /// <returns></returns>
-        public string jubaoform(string p, string t)
+        public string jubaoform(string rid, string type)
         {
             jubao j = new jubao(this);
-            j.rid = p;
-            j.t = t;
+            j.rid = rid;
+            j.type = type;
             j.Show(this);
             return "";
         }
@@ -1532,18 +1532,18 @@ namespace VALLERO
         /// 举报方法
         /// </summary>
         /// <param name="rid"></param>
-        /// <param name="p"></param>
-        /// <param name="t"></param>
-        public void jubao(string rid, string p, string t)
+        /// <param name="reportContent"></param>
+        /// <param name="type"></param>
+        public void jubao(string rid, string reportContent, string type)
         {
-            // t "1" reports a live stream; any other value reports a roadshow.
-            if (t == "1")
+            // type "1" reports a live stream; any other value reports a roadshow.
+            if (type == "1")
             {
-                reportPlay(rid, p);
+                reportPlay(rid, reportContent);
             }
             else
             {
-                AgainstRoadShow(rid, p);
+                AgainstRoadShow(rid, reportContent);
             }
         }
         #endregion
@@ -1553,11 +1553,11 @@ namespace VALLERO
         /// 控制台输出
         /// </summary>
         /// <param name="str"></param>
-        public void WinConsole(string p)
+        public void WinConsole(string str)
         {
-            Console.WriteLine(p);
+            Console.WriteLine(str);
             LogClass l = new LogClass();
-            l.WriteLogFile(p);
+            l.WriteLogFile(str);
         }
         /// <summary>
         /// GetUinfo
@@ -2029,8 +2029,8 @@ namespace VALLERO
         private UserInfo TransPicUrl(UserInfo userInfo)
         {
             UserInfo uinfo = userInfo;
-            string p = (Application.StartupPath + "\\temp\\");
-            string[] strfilelist = Directory.GetFiles(p);
+            string dir = (Application.StartupPath + "\\temp\\");
+            string[] strfilelist = Directory.GetFiles(dir);
             string[] filenamelist = new string[strfilelist.Length];
             int i = 0;
             foreach (var a in strfilelist)
@@ -2046,7 +2046,7 @@ namespace VALLERO
                 string filename = url.Substring(url.LastIndexOf('/') + 1);
                 if (filenamelist.Contains(filename))
                 {
-                    uinfo.authList[x].ImageUrl = p + filename;
+                    uinfo.authList[x].ImageUrl = dir + filename;
                 }
             }
             return uinfo;
@@ -3547,8 +3547,8 @@ namespace VALLERO
             }
             string roadSort = "";
             string videoStuate = "1";
-            var utf8 = System.Text.Encoding.GetEncoding(936);//据说u无论占1个或3个字节，此条都取得其数值
-            byte[] by = utf8.GetBytes(roadTitle);
+            var gbk = System.Text.Encoding.GetEncoding(936);
+            byte[] by = gbk.GetBytes(roadTitle);
             roadDate = roadDate.Replace("T", " ");
             try
             {
@@ -3841,21 +3841,21 @@ namespace VALLERO
             // Role "1" sees all questions; other roles see only their own.
             if (rolestate == "1")
             {
-                RoadModel.ResponseObj rep1 = RM.selectQuestion(uinfo.userAccount, roadvideoId);
-                if (rep1.code == "201")
+                RoadModel.ResponseObj rep = RM.selectQuestion(uinfo.userAccount, roadvideoId);
+                if (rep.code == "201")
                 {
                     return "false";
                 }
-                return CommonMethod.ObjectToJson(rep1.success_response_data);
+                return CommonMethod.ObjectToJson(rep.success_response_data);
             }
             else
             {
-                RoadModel.ResponseObj rep1 = RM.selectOwnQuestion(uinfo.userAccount, roadvideoId);
-                if (rep1.code == "201")
+                RoadModel.ResponseObj rep = RM.selectOwnQuestion(uinfo.userAccount, roadvideoId);
+                if (rep.code == "201")
                 {
                     return "false";
                 }
-                return CommonMethod.ObjectToJson(rep1.success_response_data);
+                return CommonMethod.ObjectToJson(rep.success_response_data);
             }
 
         }

@@ -653,9 +653,9 @@ namespace VALLERO
             
             // The using block disposes the client even when the call throws; if the channel is
             // faulted, Dispose may itself throw and replace the original exception.
-            using (WsRSQueryRoadShowServiceClient WsRSQueryRoadShowServiceClient1 = new WsRSQueryRoadShowServiceClient())
+            using (WsRSQueryRoadShowServiceClient request = new WsRSQueryRoadShowServiceClient())
             {
-                string retJson = WsRSQueryRoadShowServiceClient1.queryRoadShow(json1);
+                string retJson = request.queryRoadShow(json1);
                 RoadModel.ResponseObj result = (RoadModel.ResponseObj)CommonMethod.JsonToObject(retJson, new RoadModel.ResponseObj());
                 return result;
             }
@@ -670,9 +670,9 @@ namespace VALLERO
             {
                 userAccount = userAccount,OprateType= OprateType, RoadShowID = RoadShowID
             });
-            WsRSAuditServiceClient WsRSAuditServiceClient1 = new WsRSAuditServiceClient();
-            string retJson = WsRSAuditServiceClient1.audit( json1);
-            WsRSAuditServiceClient1.Close();
+            WsRSAuditServiceClient request = new WsRSAuditServiceClient();
+            string retJson = request.audit( json1);
+            request.Close();
             RoadModel.ResponseObj result = (RoadModel.ResponseObj)CommonMethod.JsonToObject(retJson, new RoadModel.ResponseObj());
             return result;
         }
@@ -683,8 +683,8 @@ namespace VALLERO
             {
                 userAccount = userAccount, OprateType= OprateType, RoadShowID = RoadShowID, Count= Count
             });
-            WsRSUpdatePraiseServiceClient WsRSUpdatePraiseServiceClient1 = new WsRSUpdatePraiseServiceClient();
-            string retJson = WsRSUpdatePraiseServiceClient1.updatePraise( json1);
+            WsRSUpdatePraiseServiceClient request = new WsRSUpdatePraiseServiceClient();
+            string retJson = request.updatePraise( json1);
             RoadModel.ResponseObj result = (RoadModel.ResponseObj)CommonMethod.JsonToObject(retJson, new RoadModel.ResponseObj());
             return result;
         }
@@ -694,8 +694,8 @@ namespace VALLERO
             // File contents are embedded in the JSON as base64, so the whole report must fit in
             // one request string.
             string json1 = CommonMethod.ObjectToJson(new { userAccount = userAccount, OprateType = OprateType, RoadShowID = RoadShowID,FileData = FileData, filetype= filetype });
-            WsRSUploadReportServiceClient WsRSUploadReportServiceClient1 = new WsRSUploadReportServiceClient();
-            string retJson = WsRSUploadReportServiceClient1.uploadReport(json1);
+            WsRSUploadReportServiceClient request = new WsRSUploadReportServiceClient();
+            string retJson = request.uploadReport(json1);
             RoadModel.ResponseObj result = (RoadModel.ResponseObj)CommonMethod.JsonToObject(retJson, new RoadModel.ResponseObj());
             return result;
         }
@@ -810,13 +810,13 @@ namespace VALLERO
             return result;
         }
         /// <summary>
-        /// p is sent as userAccount; page size is 10.
+        /// Page size is 10.
         /// </summary>
-        public RoadModel.ResponseObj querySuggest(string p, string page)
+        public RoadModel.ResponseObj querySuggest(string userAccount, string page)
         {
             string json1 = CommonMethod.ObjectToJson(new
             {
-                userAccount =p,
+                userAccount = userAccount,
                 page = page,
                 count="10"              
             });
@@ -829,11 +829,11 @@ namespace VALLERO
             return result;
         }
         //查询分类
-        public RoadModel.ResponseObj queryClassify(string p, string flag)
+        public RoadModel.ResponseObj queryClassify(string userAccount, string flag)
         {
             string json1 = CommonMethod.ObjectToJson(new
             {
-                userAccount = p,
+                userAccount = userAccount,
                 flag = flag
             });
             string url = ServiceIP + new AllWsdl().queryClassify;
@@ -845,12 +845,12 @@ namespace VALLERO
             return result;
         }
         //新建分类
-        public RoadModel.ResponseObj insertClassify(string p, string className)
+        public RoadModel.ResponseObj insertClassify(string userAccount, string className)
         {
             // classifyOne is always sent empty when a category is created.
             string json1 = CommonMethod.ObjectToJson(new
             {
-               userAccount = p,
+               userAccount = userAccount,
                className = className,
                classifyOne = ""
             });
@@ -863,13 +863,13 @@ namespace VALLERO
             return result;
         }
         //修改分类
-        public RoadModel.ResponseObj updateClassify(string p,string oerationType, string className,string classId, string classifyOne)
+        public RoadModel.ResponseObj updateClassify(string userAccount,string oerationType, string className,string classId, string classifyOne)
         {
             // The key is spelled oerationType to match the service field, so correcting the
             // spelling would break the request.
             string json1 = CommonMethod.ObjectToJson(new
             {
-                userAccount = p,
+                userAccount = userAccount,
                 oerationType = oerationType,
                 className = className,
                 classId = classId,

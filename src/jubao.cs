@@ -10,7 +10,7 @@ namespace VALLERO
     {
         private MainForm owner;
         public string rid;      //直播或路演ID
-        public string t;        //"1"直播，其他路演
+        public string type;     //"1"直播，其他路演
 
         public jubao(MainForm owner)
         {
@@ -20,7 +20,7 @@ namespace VALLERO
 
         private void btn_submit_Click(object sender, EventArgs e)
         {
-            owner.jubao(rid, txt_reason.Text, t);
+            owner.jubao(rid, txt_reason.Text, type);
             Close();
         }
     }

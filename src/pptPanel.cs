@@ -104,15 +104,15 @@ namespace VALLERO
 
                     StringBuilder clientid = new StringBuilder(128);
                     clientid.Append(m_ClientID);
-                    StringBuilder sessionidId = new StringBuilder(128);
-                    sessionidId.Append(m_SessionID);
-                    Interface.CShape_UISDKCreate(clientid,sessionidId);
+                    StringBuilder sessionid = new StringBuilder(128);
+                    sessionid.Append(m_SessionID);
+                    Interface.CShape_UISDKCreate(clientid,sessionid);
                     break;
                 case (int)UserCommand.UC_CREATE_ACK:
                      StringBuilder clientidPlay = new StringBuilder(128);
                     clientidPlay.Append(m_ClientID);
-                    StringBuilder clientIDGht = new StringBuilder(128);
-                    clientIDGht.Append(pptClientID);
+                    StringBuilder pptid = new StringBuilder(128);
+                    pptid.Append(pptClientID);
                     // Busy-waits on the UI thread until the window handle exists, because
                     // StartPlay needs it as the render target; it never ends if the handle is
                     // never created.
@@ -122,7 +122,7 @@ namespace VALLERO
                     }
 
                     //视频播放
-                    Interface.CShape_UISDKStartPlay(clientidPlay, clientIDGht, Global._pwidth, Global._pheight, Global._pframerate, Global._pbitrate,
+                    Interface.CShape_UISDKStartPlay(clientidPlay, pptid, Global._pwidth, Global._pheight, Global._pframerate, Global._pbitrate,
                                       this.Handle, Global.playout_dev_id);
                     // The session id from the ack is stored only after play has started.
                     m_SessionID = param2;
