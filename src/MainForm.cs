@@ -866,10 +866,7 @@ namespace VALLERO
             // Same ACK codes as ProcessMessage. In live mode role "1" reports the session through
             // compereInto and publishes on ack 3, while viewers play "0".
             string type = msg.type;
-            string param1 = msg.param1;
             string param2 = msg.param2;
-            string remote_id = msg.RemoteID;
-            string client_id = msg.ClientID;
 
             int ty = int.Parse(type);
             switch (ty)
@@ -1570,8 +1567,7 @@ namespace VALLERO
             {
                 return "null";
             }
-            UserInfo u = this.uinfo;
-            return CommonMethod.ObjectToJson(u);
+            return CommonMethod.ObjectToJson(this.uinfo);
         }
         /// <summary>
         /// GetAuthState
@@ -1682,8 +1678,7 @@ namespace VALLERO
         /// <returns></returns>
         public string getCode(string str)
         {
-            string ret = call.GetCode(str, 3);
-            return ret;
+            return call.GetCode(str, 3);
         }
         /// <summary>
         /// 修改密码
@@ -2028,7 +2023,6 @@ namespace VALLERO
         /// <returns></returns>
         private UserInfo TransPicUrl(UserInfo userInfo)
         {
-            UserInfo uinfo = userInfo;
             string dir = (Application.StartupPath + "\\temp\\");
             string[] strfilelist = Directory.GetFiles(dir);
             string[] filenamelist = new string[strfilelist.Length];
@@ -2040,16 +2034,16 @@ namespace VALLERO
             }
             // An auth image URL is pointed at the temp folder only when a file with the same bare
             // name is already there. Other entries keep their URL.
-            for (var x = 0; x < uinfo.authList.Count; x++)
+            for (var x = 0; x < userInfo.authList.Count; x++)
             {
-                string url = uinfo.authList[x].ImageUrl;
+                string url = userInfo.authList[x].ImageUrl;
                 string filename = url.Substring(url.LastIndexOf('/') + 1);
                 if (filenamelist.Contains(filename))
                 {
-                    uinfo.authList[x].ImageUrl = dir + filename;
+                    userInfo.authList[x].ImageUrl = dir + filename;
                 }
             }
-            return uinfo;
+            return userInfo;
         }
         #endregion
         /// <summary>
@@ -2371,10 +2365,6 @@ namespace VALLERO
         private void ProcessMessage_Re(MessageEventArg msg)
         {
             string type = msg.type;
-            string param1 = msg.param1;
-            string param2 = msg.param2;
-            string remote_id = msg.RemoteID;
-            string client_id = msg.ClientID;
             switch (int.Parse(type))
             {
                 case 0:
@@ -2633,10 +2623,10 @@ namespace VALLERO
         {
             // Each native buffer is copied into a managed string here, before Invoke hands the
             // values to the UI thread.
-            string client_id = new string(ClientID.ToString().ToCharArray());
-            string tp = new string(type.ToString().ToCharArray());
-            string p1 = new string(param1.ToString().ToCharArray());
-            string p2 = new string(param2.ToString().ToCharArray());
+            string client_id = ClientID.ToString();
+            string tp = type.ToString();
+            string p1 = param1.ToString();
+            string p2 = param2.ToString();
             _main_MessageSend(this, new MessageEventArg(client_id, "", tp, p1, p2));
         }
         /// <summary>
@@ -2672,10 +2662,7 @@ namespace VALLERO
         private void ProcessMessage(MessageEventArg msg)
         {
             string type = msg.type;
-            string param1 = msg.param1;
             string param2 = msg.param2;
-            string remote_id = msg.RemoteID;
-            string client_id = msg.ClientID;
 
             int ty = int.Parse(type);
             switch (ty)
@@ -2980,7 +2967,7 @@ namespace VALLERO
                 // match. int.Parse below throws on a decimal value and the catch drops it.
                 string r = @"/sec  (?<key1>.*?) ms";
                 Regex reg = new Regex(r);
-                string a = reg.Match(outinfo).Groups["key1"].Value.ToString();
+                string a = reg.Match(outinfo).Groups["key1"].Value;
                 p.Dispose();
                 int x = int.Parse(a);
             }
@@ -4463,10 +4450,10 @@ namespace VALLERO
         }
         private void CSCallback_ACK_WORK(StringBuilder ClientID, StringBuilder type, StringBuilder param1, StringBuilder param2)
         {
-            string client_id = new string(ClientID.ToString().ToCharArray());
-            string tp = new string(type.ToString().ToCharArray());
-            string p1 = new string(param1.ToString().ToCharArray());
-            string p2 = new string(param2.ToString().ToCharArray());
+            string client_id = ClientID.ToString();
+            string tp = type.ToString();
+            string p1 = param1.ToString();
+            string p2 = param2.ToString();
             _main_MessageSend_WORK(this, new MessageEventArg(client_id, "", tp, p1, p2));
         }
         private void _main_MessageSend_WORK(object sender, MessageEventArg e)
@@ -4489,10 +4476,7 @@ namespace VALLERO
         private void ProcessMessage_WORK(MessageEventArg msg)
         {
             string type = msg.type;
-            string param1 = msg.param1;
             string param2 = msg.param2;
-            string remote_id = msg.RemoteID;
-            string client_id = msg.ClientID;
             int ty = int.Parse(type);
             if (ty != Interface.UINetwork_ACK)
             {
@@ -4952,7 +4936,6 @@ namespace VALLERO
         public string updateMeet(string workID, string workName, string workIntroduce, string workTime, string documentName)
         {
             byte[] document;
-            string documentPath = "";
             string fileSuffix = "";
             workTime = workTime.Replace("T", " ");
             try

@@ -33,14 +33,9 @@ using VALLERO.Service_speakerQuery;
 using VALLERO.Service_sperakerInto;
 using Newtonsoft.Json;
 using System.Collections.Generic;
-using VALLERO.Service_queryRoadShow;
-using VALLERO.Service_audit;
 using VALLERO.Service_updatePraise;
 using VALLERO.Service_uploadReport;
 using VALLERO.Service_sendData;
-using VALLERO.Service_selectComplainList;
-using VALLERO.Service_selectComplainDatails;
-using VALLERO.Service_informAgainst;
 
 
 

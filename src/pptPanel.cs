@@ -56,9 +56,9 @@ namespace VALLERO
         private int toHex(char ch)
         {
             if ((ch >= '0') && (ch <= '9'))
-                return (int)ch - (int)'0';
+                return ch - '0';
             if ((ch >= 'a') && (ch <= 'f'))
-                return ((int)ch - (int)'a') + 10;
+                return ch - 'a' + 10;
             return 0;
         }
 
@@ -90,9 +90,6 @@ namespace VALLERO
             string type = msg.type;
             string param1 = msg.param1;
             string param2 = msg.param2;
-
-            string ClientID = msg.ClientID;
-            string RemoteID = msg.RemoteID;
 
             int itype = int.Parse(type);
             switch (itype)
@@ -147,27 +144,26 @@ namespace VALLERO
         {
             byte[] arr = new byte[s_param1.Length / 2];
 
-            string result = s_param1.ToString();
             int m = 0;
-            for (int i = 0; i < result.Length; i += 2)
+            for (int i = 0; i < s_param1.Length; i += 2)
             {
-                char ch = result.ElementAt(i);
-                char ch2 = result.ElementAt(i + 1);
+                char ch = s_param1.ElementAt(i);
+                char ch2 = s_param1.ElementAt(i + 1);
 
                 byte temp = (byte)((toHex(ch) * 16) + toHex(ch2));
-                arr[m++] = (byte)temp;
+                arr[m++] = temp;
             }
 
-            string res = Encoding.UTF8.GetString(arr).ToString();
+            string res = Encoding.UTF8.GetString(arr);
         }
 
         //稳控回调1
         private void CSCallback_ACK(StringBuilder ClientID, StringBuilder type, StringBuilder param1, StringBuilder param2)
         {
-            string _ClientID = new string(ClientID.ToString().ToCharArray());
-            string _type = new string(type.ToString().ToCharArray());
-            string _param1 = new string(param1.ToString().ToCharArray());
-            string _param2 = new string(param2.ToString().ToCharArray());
+            string _ClientID = ClientID.ToString();
+            string _type = type.ToString();
+            string _param1 = param1.ToString();
+            string _param2 = param2.ToString();
 
             MessageEventArg e = new MessageEventArg(_ClientID, "", _type, _param1, _param2);
             _main_MessageSend(this, e);
@@ -176,9 +172,9 @@ namespace VALLERO
         //稳控回调2
         private void CSCallback_ForwardMsg(StringBuilder ClientID, StringBuilder RemoteID, StringBuilder UserDefMsg)
         {
-            string _ClientID = new string(ClientID.ToString().ToCharArray());
-            string _type = new string(((int)UserCommand.UC_CH_FORWARD_MSG).ToString().ToCharArray());
-            string _param1 = new string(UserDefMsg.ToString().ToCharArray());
+            string _ClientID = ClientID.ToString();
+            string _type = ((int)UserCommand.UC_CH_FORWARD_MSG).ToString();
+            string _param1 = UserDefMsg.ToString();
 
             MessageEventArg e = new MessageEventArg(_ClientID, "", _type, _param1, "");
             _main_MessageSend(this, e);
